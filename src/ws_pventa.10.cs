@@ -11,12 +11,12 @@ namespace ws_inventariopv.ws_pventa1 {
         /// makes it run twice for each completed request.
         /// </summary>
         public event ADMRP_RC_SacarArticulosBCompletedEventHandler ADMRP_RC_SacarArticulosBCompleted {
-            add { hn += value; }
+            add { ADMRP_RC_SacarArticulosBCompletedHandler += value; }
             // Removing drops only the last matching occurrence of the handler. Removing a handler
             // that was never added leaves the list unchanged and throws nothing. After the last
             // handler is removed, the stored value is null, so raising the event needs a null
             // check first.
-            remove { hn -= value; }
+            remove { ADMRP_RC_SacarArticulosBCompletedHandler -= value; }
         }
 
         /// <summary>
@@ -24,43 +24,43 @@ namespace ws_inventariopv.ws_pventa1 {
         /// here never triggers handlers of ADMRP_RC_SacarArticulosBCompleted.
         /// </summary>
         public event ADMRP_RC_SacarArticulos5CompletedEventHandler ADMRP_RC_SacarArticulos5Completed {
-            add { ho += value; }
-            remove { ho -= value; }
+            add { ADMRP_RC_SacarArticulos5CompletedHandler += value; }
+            remove { ADMRP_RC_SacarArticulos5CompletedHandler -= value; }
         }
 
         public event ADMRP_RC_CodigoBarrasArticulos2CompletedEventHandler ADMRP_RC_CodigoBarrasArticulos2Completed {
-            add { hp += value; }
-            remove { hp -= value; }
+            add { ADMRP_RC_CodigoBarrasArticulos2CompletedHandler += value; }
+            remove { ADMRP_RC_CodigoBarrasArticulos2CompletedHandler -= value; }
         }
 
         public event ADMRP_RC_cajaCompletedEventHandler ADMRP_RC_cajaCompleted {
-            add { hq += value; }
-            remove { hq -= value; }
+            add { ADMRP_RC_cajaCompletedHandler += value; }
+            remove { ADMRP_RC_cajaCompletedHandler -= value; }
         }
 
         public event ADMRP_RC_sacarcausas3CompletedEventHandler ADMRP_RC_sacarcausas3Completed {
-            add { hr += value; }
-            remove { hr -= value; }
+            add { ADMRP_RC_sacarcausas3CompletedHandler += value; }
+            remove { ADMRP_RC_sacarcausas3CompletedHandler -= value; }
         }
 
         public event ADMRP_RC_TurnoCompletedEventHandler ADMRP_RC_TurnoCompleted {
-            add { hs += value; }
-            remove { hs -= value; }
+            add { ADMRP_RC_TurnoCompletedHandler += value; }
+            remove { ADMRP_RC_TurnoCompletedHandler -= value; }
         }
 
         public event ADMRP_RC_Turno1CompletedEventHandler ADMRP_RC_Turno1Completed {
-            add { ht += value; }
-            remove { ht -= value; }
+            add { ADMRP_RC_Turno1CompletedHandler += value; }
+            remove { ADMRP_RC_Turno1CompletedHandler -= value; }
         }
 
         public event ADMRP_RC_sacarcausasCompletedEventHandler ADMRP_RC_sacarcausasCompleted {
-            add { hu += value; }
-            remove { hu -= value; }
+            add { ADMRP_RC_sacarcausasCompletedHandler += value; }
+            remove { ADMRP_RC_sacarcausasCompletedHandler -= value; }
         }
 
         public event ADMRP_RC_SacarKardexCausCompletedEventHandler ADMRP_RC_SacarKardexCausCompleted {
-            add { hv += value; }
-            remove { hv -= value; }
+            add { ADMRP_RC_SacarKardexCausCompletedHandler += value; }
+            remove { ADMRP_RC_SacarKardexCausCompletedHandler -= value; }
         }
 
         /// <summary>
@@ -68,33 +68,33 @@ namespace ws_inventariopv.ws_pventa1 {
         /// runs once more for each completed save.
         /// </summary>
         public event ADMRP_RC_grabarCompletedEventHandler ADMRP_RC_grabarCompleted {
-            add { hw += value; }
-            remove { hw -= value; }
+            add { ADMRP_RC_grabarCompletedHandler += value; }
+            remove { ADMRP_RC_grabarCompletedHandler -= value; }
         }
 
         public event ADMRP_RC_grabardsCompletedEventHandler ADMRP_RC_grabardsCompleted {
-            add { hx += value; }
-            remove { hx -= value; }
+            add { ADMRP_RC_grabardsCompletedHandler += value; }
+            remove { ADMRP_RC_grabardsCompletedHandler -= value; }
         }
 
         public event ADMRP_RC_grabarOficinasCompletedEventHandler ADMRP_RC_grabarOficinasCompleted {
-            add { hy += value; }
-            remove { hy -= value; }
+            add { ADMRP_RC_grabarOficinasCompletedHandler += value; }
+            remove { ADMRP_RC_grabarOficinasCompletedHandler -= value; }
         }
 
         public event ADMRP_RC_sacarOrdenCompraCabCompletedEventHandler ADMRP_RC_sacarOrdenCompraCabCompleted {
-            add { hz += value; }
-            remove { hz -= value; }
+            add { ADMRP_RC_sacarOrdenCompraCabCompletedHandler += value; }
+            remove { ADMRP_RC_sacarOrdenCompraCabCompletedHandler -= value; }
         }
 
         public event ADMRP_RC_sacarOrdenCompraDetCompletedEventHandler ADMRP_RC_sacarOrdenCompraDetCompleted {
-            add { ia += value; }
-            remove { ia -= value; }
+            add { ADMRP_RC_sacarOrdenCompraDetCompletedHandler += value; }
+            remove { ADMRP_RC_sacarOrdenCompraDetCompletedHandler -= value; }
         }
 
         public event ADMRP_RC_CodigoBarrasArticulosCompletedEventHandler ADMRP_RC_CodigoBarrasArticulosCompleted {
-            add { ib += value; }
-            remove { ib -= value; }
+            add { ADMRP_RC_CodigoBarrasArticulosCompletedHandler += value; }
+            remove { ADMRP_RC_CodigoBarrasArticulosCompletedHandler -= value; }
         }
 
         /// <summary>
@@ -103,43 +103,43 @@ namespace ws_inventariopv.ws_pventa1 {
         /// attached.
         /// </summary>
         public event ADMRP_RC_SacarUltimoidRecibirCabeceraCompletedEventHandler ADMRP_RC_SacarUltimoidRecibirCabeceraCompleted {
-            add { ic += value; }
-            remove { ic -= value; }
+            add { ADMRP_RC_SacarUltimoidRecibirCabeceraCompletedHandler += value; }
+            remove { ADMRP_RC_SacarUltimoidRecibirCabeceraCompletedHandler -= value; }
         }
 
         public event ADMRP_RC_SacarRecibirDetalleCompletedEventHandler ADMRP_RC_SacarRecibirDetalleCompleted {
-            add { ie += value; }
-            remove { ie -= value; }
+            add { ADMRP_RC_SacarRecibirDetalleCompletedHandler += value; }
+            remove { ADMRP_RC_SacarRecibirDetalleCompletedHandler -= value; }
         }
 
         public event ADMRP_RC_SacarRecibirCabeceraCompletedEventHandler ADMRP_RC_SacarRecibirCabeceraCompleted {
-            add { ig += value; }
-            remove { ig -= value; }
+            add { ADMRP_RC_SacarRecibirCabeceraCompletedHandler += value; }
+            remove { ADMRP_RC_SacarRecibirCabeceraCompletedHandler -= value; }
         }
 
         public event ADMRP_RC_grabar3CompletedEventHandler ADMRP_RC_grabar3Completed {
-            add { ih += value; }
-            remove { ih -= value; }
+            add { ADMRP_RC_grabar3CompletedHandler += value; }
+            remove { ADMRP_RC_grabar3CompletedHandler -= value; }
         }
 
         public event ADMRP_RC_grabarkCompletedEventHandler ADMRP_RC_grabarkCompleted {
-            add { ii += value; }
-            remove { ii -= value; }
+            add { ADMRP_RC_grabarkCompletedHandler += value; }
+            remove { ADMRP_RC_grabarkCompletedHandler -= value; }
         }
 
         public event ADMRP_RC_SacarOficinasDevCompletedEventHandler ADMRP_RC_SacarOficinasDevCompleted {
-            add { ij += value; }
-            remove { ij -= value; }
+            add { ADMRP_RC_SacarOficinasDevCompletedHandler += value; }
+            remove { ADMRP_RC_SacarOficinasDevCompletedHandler -= value; }
         }
 
         public event ADMRP_RC_SacarOficinasTODCompletedEventHandler ADMRP_RC_SacarOficinasTODCompleted {
-            add { ik += value; }
-            remove { ik -= value; }
+            add { ADMRP_RC_SacarOficinasTODCompletedHandler += value; }
+            remove { ADMRP_RC_SacarOficinasTODCompletedHandler -= value; }
         }
 
         public event ADMRP_RC_SacarBodegasTODCompletedEventHandler ADMRP_RC_SacarBodegasTODCompleted {
-            add { il += value; }
-            remove { il -= value; }
+            add { ADMRP_RC_SacarBodegasTODCompletedHandler += value; }
+            remove { ADMRP_RC_SacarBodegasTODCompletedHandler -= value; }
         }
     }
 }

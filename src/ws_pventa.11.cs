@@ -4,139 +4,141 @@ namespace ws_inventariopv.ws_pventa1 {
     public partial class ws_pventa : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <remarks/>
         public event ADMRP_RC_SacarKardexMovCompletedEventHandler ADMRP_RC_SacarKardexMovCompleted {
-            // Each add combines the handler into im with +=, so subscribing the same handler twice
-            // makes it run twice per completion, and handlers run in the order they were added.
-            add { im += value; }
-            // Removing a handler that was never added leaves im unchanged. If it was added more
-            // than once, one -= takes out only its last occurrence.
-            remove { im -= value; }
+            // Each add combines the handler into ADMRP_RC_SacarKardexMovCompletedHandler with +=, so
+            // subscribing the same handler twice makes it run twice per completion, and handlers
+            // run in the order they were added.
+            add { ADMRP_RC_SacarKardexMovCompletedHandler += value; }
+            // Removing a handler that was never added leaves ADMRP_RC_SacarKardexMovCompletedHandler
+            // unchanged. If it was added more than once, one -= takes out only its last occurrence.
+            remove { ADMRP_RC_SacarKardexMovCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event ADMRP_RC_SacarOficinas4CompletedEventHandler ADMRP_RC_SacarOficinas4Completed {
-            // Oficinas4 stores its handlers in io, apart from the ADMRP_RC_SacarOficinasCompleted
-            // handlers in iq, so a handler on one of these events never hears completions of the
-            // other.
-            add { io += value; }
-            remove { io -= value; }
+            // Oficinas4 stores its handlers in ADMRP_RC_SacarOficinas4CompletedHandler, apart from the
+            // ADMRP_RC_SacarOficinasCompleted handlers in ADMRP_RC_SacarOficinasCompletedHandler, so a
+            // handler on one of these events never hears completions of the other.
+            add { ADMRP_RC_SacarOficinas4CompletedHandler += value; }
+            remove { ADMRP_RC_SacarOficinas4CompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event ADMRP_RC_SacarOficinasCompletedEventHandler ADMRP_RC_SacarOficinasCompleted {
-            add { iq += value; }
-            remove { iq -= value; }
+            add { ADMRP_RC_SacarOficinasCompletedHandler += value; }
+            remove { ADMRP_RC_SacarOficinasCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event ADMRP_RC_SacarSucursalesCompletedEventHandler ADMRP_RC_SacarSucursalesCompleted {
-            add { ir += value; }
-            remove { ir -= value; }
+            add { ADMRP_RC_SacarSucursalesCompletedHandler += value; }
+            remove { ADMRP_RC_SacarSucursalesCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event ADMRP_RC_SacarSiguienteidDesgCancCompletedEventHandler ADMRP_RC_SacarSiguienteidDesgCancCompleted {
-            // The two next-ID events keep separate storage (it and iu), so each caller must
-            // subscribe to the one matching the call it starts.
-            add { it += value; }
-            remove { it -= value; }
+            // The two next-ID events keep separate storage (their own ...CompletedHandler fields), so
+            // each caller must subscribe to the one matching the call it starts.
+            add { ADMRP_RC_SacarSiguienteidDesgCancCompletedHandler += value; }
+            remove { ADMRP_RC_SacarSiguienteidDesgCancCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event ADMRP_RC_SacarSiguienteidDevCompletedEventHandler ADMRP_RC_SacarSiguienteidDevCompleted {
-            add { iu += value; }
-            remove { iu -= value; }
+            add { ADMRP_RC_SacarSiguienteidDevCompletedHandler += value; }
+            remove { ADMRP_RC_SacarSiguienteidDevCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event ADMRP_RC_grabarsCompletedEventHandler ADMRP_RC_grabarsCompleted {
-            add { iv += value; }
-            remove { iv -= value; }
+            add { ADMRP_RC_grabarsCompletedHandler += value; }
+            remove { ADMRP_RC_grabarsCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event ADMRP_RC_BuscarOCEasCompletedEventHandler ADMRP_RC_BuscarOCEasCompleted {
-            add { iw += value; }
-            remove { iw -= value; }
+            add { ADMRP_RC_BuscarOCEasCompletedHandler += value; }
+            remove { ADMRP_RC_BuscarOCEasCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event ADMRP_RC_SacarAmbienteCompletedEventHandler ADMRP_RC_SacarAmbienteCompleted {
-            add { ix += value; }
-            remove { ix -= value; }
+            add { ADMRP_RC_SacarAmbienteCompletedHandler += value; }
+            remove { ADMRP_RC_SacarAmbienteCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event ADMRP_RC_grabardevCompletedEventHandler ADMRP_RC_grabardevCompleted {
-            add { iy += value; }
-            remove { iy -= value; }
+            add { ADMRP_RC_grabardevCompletedHandler += value; }
+            remove { ADMRP_RC_grabardevCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event ADMRP_RC_ObtenerArticulosBodegaProductosCompletedEventHandler ADMRP_RC_ObtenerArticulosBodegaProductosCompleted {
-            add { iz += value; }
-            remove { iz -= value; }
+            add { ADMRP_RC_ObtenerArticulosBodegaProductosCompletedHandler += value; }
+            remove { ADMRP_RC_ObtenerArticulosBodegaProductosCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event ADMRP_RC_SacarArticulosExistentesCompletedEventHandler ADMRP_RC_SacarArticulosExistentesCompleted {
-            add { ja += value; }
-            remove { ja -= value; }
+            add { ADMRP_RC_SacarArticulosExistentesCompletedHandler += value; }
+            remove { ADMRP_RC_SacarArticulosExistentesCompletedHandler -= value; }
         }
 
         /// <remarks/>
-        public event ADMRP_RC_grabarPedidosTiniEasySoftCompletedEventHandler ADMRP_RC_grabarPedidosTiniEasySoftCompleted {
-            add { jb += value; }
-            remove { jb -= value; }
+        public event ADMRP_RC_grabarPedidosTiniValdaLorCompletedEventHandler ADMRP_RC_grabarPedidosTiniEasySoftCompleted {
+            add { ADMRP_RC_grabarPedidosTiniValdaLorCompletedHandler += value; }
+            remove { ADMRP_RC_grabarPedidosTiniValdaLorCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event ADMRP_RC_sacarUltimoIdPedidoPuntualAUTCompletedEventHandler ADMRP_RC_sacarUltimoIdPedidoPuntualAUTCompleted {
-            add { jc += value; }
-            remove { jc -= value; }
+            add { ADMRP_RC_sacarUltimoIdPedidoPuntualAUTCompletedHandler += value; }
+            remove { ADMRP_RC_sacarUltimoIdPedidoPuntualAUTCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event ADMRP_RC_sacarPedidoPuntualnumeroCompletedEventHandler ADMRP_RC_sacarPedidoPuntualnumeroCompleted {
-            add { jd += value; }
-            remove { jd -= value; }
+            add { ADMRP_RC_sacarPedidoPuntualnumeroCompletedHandler += value; }
+            remove { ADMRP_RC_sacarPedidoPuntualnumeroCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event ADMRP_RC_sacarPedidoPuntualDetalleCompletedEventHandler ADMRP_RC_sacarPedidoPuntualDetalleCompleted {
-            add { je += value; }
-            remove { je -= value; }
+            add { ADMRP_RC_sacarPedidoPuntualDetalleCompletedHandler += value; }
+            remove { ADMRP_RC_sacarPedidoPuntualDetalleCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event ADMRP_RC_sacarUltimoIdPedidoPuntualDetalleCompletedEventHandler ADMRP_RC_sacarUltimoIdPedidoPuntualDetalleCompleted {
-            add { jf += value; }
-            remove { jf -= value; }
+            add { ADMRP_RC_sacarUltimoIdPedidoPuntualDetalleCompletedHandler += value; }
+            remove { ADMRP_RC_sacarUltimoIdPedidoPuntualDetalleCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event ADMRP_RC_grabarconTRCDPCompletedEventHandler ADMRP_RC_grabarconTRCDPCompleted {
-            // The four grabarconTRCDP variants each add to their own member (jg, jh, ji, jj). A
+            // The four grabarconTRCDP variants each add to their own member (each its own
+            // ...CompletedHandler). A
             // handler attached to one variant does not fire when another variant completes.
-            add { jg += value; }
-            remove { jg -= value; }
+            add { ADMRP_RC_grabarconTRCDPCompletedHandler += value; }
+            remove { ADMRP_RC_grabarconTRCDPCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event ADMRP_RC_grabarconTRCDPATRCompletedEventHandler ADMRP_RC_grabarconTRCDPATRCompleted {
-            add { jh += value; }
-            remove { jh -= value; }
+            add { ADMRP_RC_grabarconTRCDPATRCompletedHandler += value; }
+            remove { ADMRP_RC_grabarconTRCDPATRCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event ADMRP_RC_grabarconTRCDPstrCompletedEventHandler ADMRP_RC_grabarconTRCDPstrCompleted {
-            add { ji += value; }
-            remove { ji -= value; }
+            add { ADMRP_RC_grabarconTRCDPstrCompletedHandler += value; }
+            remove { ADMRP_RC_grabarconTRCDPstrCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event ADMRP_RC_grabarconTRCDPATRstrCompletedEventHandler ADMRP_RC_grabarconTRCDPATRstrCompleted {
-            add { jj += value; }
-            remove { jj -= value; }
+            add { ADMRP_RC_grabarconTRCDPATRstrCompletedHandler += value; }
+            remove { ADMRP_RC_grabarconTRCDPATRstrCompletedHandler -= value; }
         }
     }
 }

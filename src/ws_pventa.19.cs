@@ -14,12 +14,12 @@ namespace ws_inventariopv.ws_pventa1 {
             add {
                 // Combine with a null field returns the new handler alone. Adding the same handler
                 // twice makes it run twice per completion.
-                this.pz = ((LN_PlanInventario_ModificarPlanArticuloCompletedEventHandler)(System.Delegate.Combine(this.pz, value)));
+                this.LN_PlanInventario_ModificarPlanArticuloCompletedHandler = ((LN_PlanInventario_ModificarPlanArticuloCompletedEventHandler)(System.Delegate.Combine(this.LN_PlanInventario_ModificarPlanArticuloCompletedHandler, value)));
             }
             remove {
                 // Remove takes out the last matching occurrence only. A handler that was never
                 // added leaves the field unchanged, with no exception.
-                this.pz = ((LN_PlanInventario_ModificarPlanArticuloCompletedEventHandler)(System.Delegate.Remove(this.pz, value)));
+                this.LN_PlanInventario_ModificarPlanArticuloCompletedHandler = ((LN_PlanInventario_ModificarPlanArticuloCompletedEventHandler)(System.Delegate.Remove(this.LN_PlanInventario_ModificarPlanArticuloCompletedHandler, value)));
             }
         }
         
@@ -31,12 +31,12 @@ namespace ws_inventariopv.ws_pventa1 {
             add {
                 // The cast is required because Combine returns the untyped Delegate base type. The
                 // result always matches this handler type.
-                this.qa = ((LN_PlanInventario_ObtenerImprimirPlanCompletedEventHandler)(System.Delegate.Combine(this.qa, value)));
+                this.LN_PlanInventario_ObtenerImprimirPlanCompletedHandler = ((LN_PlanInventario_ObtenerImprimirPlanCompletedEventHandler)(System.Delegate.Combine(this.LN_PlanInventario_ObtenerImprimirPlanCompletedHandler, value)));
             }
             remove {
                 // Unsubscribing the same handler more times than it was added has no effect after
                 // the first matching removal.
-                this.qa = ((LN_PlanInventario_ObtenerImprimirPlanCompletedEventHandler)(System.Delegate.Remove(this.qa, value)));
+                this.LN_PlanInventario_ObtenerImprimirPlanCompletedHandler = ((LN_PlanInventario_ObtenerImprimirPlanCompletedEventHandler)(System.Delegate.Remove(this.LN_PlanInventario_ObtenerImprimirPlanCompletedHandler, value)));
             }
         }
         
@@ -46,10 +46,10 @@ namespace ws_inventariopv.ws_pventa1 {
         /// </summary>
         public event HolaMundoCompletedEventHandler HolaMundoCompleted {
             add {
-                this.qb = ((HolaMundoCompletedEventHandler)(System.Delegate.Combine(this.qb, value)));
+                this.HolaMundoCompletedHandler = ((HolaMundoCompletedEventHandler)(System.Delegate.Combine(this.HolaMundoCompletedHandler, value)));
             }
             remove {
-                this.qb = ((HolaMundoCompletedEventHandler)(System.Delegate.Remove(this.qb, value)));
+                this.HolaMundoCompletedHandler = ((HolaMundoCompletedEventHandler)(System.Delegate.Remove(this.HolaMundoCompletedHandler, value)));
             }
         }
         
@@ -60,10 +60,10 @@ namespace ws_inventariopv.ws_pventa1 {
             add {
                 // Combine builds a new delegate instead of changing the existing one. An
                 // invocation list already taken by a raiser stays as it was.
-                this.qc = ((LN_Facturacion_GrabarUnaTablaCompletedEventHandler)(System.Delegate.Combine(this.qc, value)));
+                this.LN_Facturacion_GrabarUnaTablaCompletedHandler = ((LN_Facturacion_GrabarUnaTablaCompletedEventHandler)(System.Delegate.Combine(this.LN_Facturacion_GrabarUnaTablaCompletedHandler, value)));
             }
             remove {
-                this.qc = ((LN_Facturacion_GrabarUnaTablaCompletedEventHandler)(System.Delegate.Remove(this.qc, value)));
+                this.LN_Facturacion_GrabarUnaTablaCompletedHandler = ((LN_Facturacion_GrabarUnaTablaCompletedEventHandler)(System.Delegate.Remove(this.LN_Facturacion_GrabarUnaTablaCompletedHandler, value)));
             }
         }
         
@@ -73,10 +73,10 @@ namespace ws_inventariopv.ws_pventa1 {
         /// </summary>
         public event LN_Facturacion_ObtenerXMLFacturaCompletedEventHandler LN_Facturacion_ObtenerXMLFacturaCompleted {
             add {
-                this.qd = ((LN_Facturacion_ObtenerXMLFacturaCompletedEventHandler)(System.Delegate.Combine(this.qd, value)));
+                this.LN_Facturacion_ObtenerXMLFacturaCompletedHandler = ((LN_Facturacion_ObtenerXMLFacturaCompletedEventHandler)(System.Delegate.Combine(this.LN_Facturacion_ObtenerXMLFacturaCompletedHandler, value)));
             }
             remove {
-                this.qd = ((LN_Facturacion_ObtenerXMLFacturaCompletedEventHandler)(System.Delegate.Remove(this.qd, value)));
+                this.LN_Facturacion_ObtenerXMLFacturaCompletedHandler = ((LN_Facturacion_ObtenerXMLFacturaCompletedEventHandler)(System.Delegate.Remove(this.LN_Facturacion_ObtenerXMLFacturaCompletedHandler, value)));
             }
         }
         
@@ -85,10 +85,10 @@ namespace ws_inventariopv.ws_pventa1 {
         /// </summary>
         public event LN_Facturacion_SchemaCabeceraCompletedEventHandler LN_Facturacion_SchemaCabeceraCompleted {
             add {
-                this.qe = ((LN_Facturacion_SchemaCabeceraCompletedEventHandler)(System.Delegate.Combine(this.qe, value)));
+                this.LN_Facturacion_SchemaCabeceraCompletedHandler = ((LN_Facturacion_SchemaCabeceraCompletedEventHandler)(System.Delegate.Combine(this.LN_Facturacion_SchemaCabeceraCompletedHandler, value)));
             }
             remove {
-                this.qe = ((LN_Facturacion_SchemaCabeceraCompletedEventHandler)(System.Delegate.Remove(this.qe, value)));
+                this.LN_Facturacion_SchemaCabeceraCompletedHandler = ((LN_Facturacion_SchemaCabeceraCompletedEventHandler)(System.Delegate.Remove(this.LN_Facturacion_SchemaCabeceraCompletedHandler, value)));
             }
         }
         
@@ -98,10 +98,10 @@ namespace ws_inventariopv.ws_pventa1 {
         /// </summary>
         public event LN_Facturacion_SchemaDetalleCompletedEventHandler LN_Facturacion_SchemaDetalleCompleted {
             add {
-                this.qf = ((LN_Facturacion_SchemaDetalleCompletedEventHandler)(System.Delegate.Combine(this.qf, value)));
+                this.LN_Facturacion_SchemaDetalleCompletedHandler = ((LN_Facturacion_SchemaDetalleCompletedEventHandler)(System.Delegate.Combine(this.LN_Facturacion_SchemaDetalleCompletedHandler, value)));
             }
             remove {
-                this.qf = ((LN_Facturacion_SchemaDetalleCompletedEventHandler)(System.Delegate.Remove(this.qf, value)));
+                this.LN_Facturacion_SchemaDetalleCompletedHandler = ((LN_Facturacion_SchemaDetalleCompletedEventHandler)(System.Delegate.Remove(this.LN_Facturacion_SchemaDetalleCompletedHandler, value)));
             }
         }
         
@@ -110,10 +110,10 @@ namespace ws_inventariopv.ws_pventa1 {
         /// </summary>
         public event LN_Facturacion_SchemaFormaPagoCompletedEventHandler LN_Facturacion_SchemaFormaPagoCompleted {
             add {
-                this.qg = ((LN_Facturacion_SchemaFormaPagoCompletedEventHandler)(System.Delegate.Combine(this.qg, value)));
+                this.LN_Facturacion_SchemaFormaPagoCompletedHandler = ((LN_Facturacion_SchemaFormaPagoCompletedEventHandler)(System.Delegate.Combine(this.LN_Facturacion_SchemaFormaPagoCompletedHandler, value)));
             }
             remove {
-                this.qg = ((LN_Facturacion_SchemaFormaPagoCompletedEventHandler)(System.Delegate.Remove(this.qg, value)));
+                this.LN_Facturacion_SchemaFormaPagoCompletedHandler = ((LN_Facturacion_SchemaFormaPagoCompletedEventHandler)(System.Delegate.Remove(this.LN_Facturacion_SchemaFormaPagoCompletedHandler, value)));
             }
         }
         
@@ -123,10 +123,10 @@ namespace ws_inventariopv.ws_pventa1 {
         /// </summary>
         public event LN_Facturacion_ObtenerArgumentosFacturaCompletedEventHandler LN_Facturacion_ObtenerArgumentosFacturaCompleted {
             add {
-                this.qh = ((LN_Facturacion_ObtenerArgumentosFacturaCompletedEventHandler)(System.Delegate.Combine(this.qh, value)));
+                this.LN_Facturacion_ObtenerArgumentosFacturaCompletedHandler = ((LN_Facturacion_ObtenerArgumentosFacturaCompletedEventHandler)(System.Delegate.Combine(this.LN_Facturacion_ObtenerArgumentosFacturaCompletedHandler, value)));
             }
             remove {
-                this.qh = ((LN_Facturacion_ObtenerArgumentosFacturaCompletedEventHandler)(System.Delegate.Remove(this.qh, value)));
+                this.LN_Facturacion_ObtenerArgumentosFacturaCompletedHandler = ((LN_Facturacion_ObtenerArgumentosFacturaCompletedEventHandler)(System.Delegate.Remove(this.LN_Facturacion_ObtenerArgumentosFacturaCompletedHandler, value)));
             }
         }
         
@@ -136,10 +136,10 @@ namespace ws_inventariopv.ws_pventa1 {
         /// </summary>
         public event LN_Facturacion_ObtenerArgumentosFacturaXMLCompletedEventHandler LN_Facturacion_ObtenerArgumentosFacturaXMLCompleted {
             add {
-                this.qi = ((LN_Facturacion_ObtenerArgumentosFacturaXMLCompletedEventHandler)(System.Delegate.Combine(this.qi, value)));
+                this.LN_Facturacion_ObtenerArgumentosFacturaXMLCompletedHandler = ((LN_Facturacion_ObtenerArgumentosFacturaXMLCompletedEventHandler)(System.Delegate.Combine(this.LN_Facturacion_ObtenerArgumentosFacturaXMLCompletedHandler, value)));
             }
             remove {
-                this.qi = ((LN_Facturacion_ObtenerArgumentosFacturaXMLCompletedEventHandler)(System.Delegate.Remove(this.qi, value)));
+                this.LN_Facturacion_ObtenerArgumentosFacturaXMLCompletedHandler = ((LN_Facturacion_ObtenerArgumentosFacturaXMLCompletedEventHandler)(System.Delegate.Remove(this.LN_Facturacion_ObtenerArgumentosFacturaXMLCompletedHandler, value)));
             }
         }
         
@@ -149,10 +149,10 @@ namespace ws_inventariopv.ws_pventa1 {
         /// </summary>
         public event LN_Facturacion_GrabarFacturaCompletedEventHandler LN_Facturacion_GrabarFacturaCompleted {
             add {
-                this.qj = ((LN_Facturacion_GrabarFacturaCompletedEventHandler)(System.Delegate.Combine(this.qj, value)));
+                this.LN_Facturacion_GrabarFacturaCompletedHandler = ((LN_Facturacion_GrabarFacturaCompletedEventHandler)(System.Delegate.Combine(this.LN_Facturacion_GrabarFacturaCompletedHandler, value)));
             }
             remove {
-                this.qj = ((LN_Facturacion_GrabarFacturaCompletedEventHandler)(System.Delegate.Remove(this.qj, value)));
+                this.LN_Facturacion_GrabarFacturaCompletedHandler = ((LN_Facturacion_GrabarFacturaCompletedEventHandler)(System.Delegate.Remove(this.LN_Facturacion_GrabarFacturaCompletedHandler, value)));
             }
         }
         
@@ -161,10 +161,10 @@ namespace ws_inventariopv.ws_pventa1 {
         /// </summary>
         public event LN_Facturacion_GrabarFacturaXMLCompletedEventHandler LN_Facturacion_GrabarFacturaXMLCompleted {
             add {
-                this.qk = ((LN_Facturacion_GrabarFacturaXMLCompletedEventHandler)(System.Delegate.Combine(this.qk, value)));
+                this.LN_Facturacion_GrabarFacturaXMLCompletedHandler = ((LN_Facturacion_GrabarFacturaXMLCompletedEventHandler)(System.Delegate.Combine(this.LN_Facturacion_GrabarFacturaXMLCompletedHandler, value)));
             }
             remove {
-                this.qk = ((LN_Facturacion_GrabarFacturaXMLCompletedEventHandler)(System.Delegate.Remove(this.qk, value)));
+                this.LN_Facturacion_GrabarFacturaXMLCompletedHandler = ((LN_Facturacion_GrabarFacturaXMLCompletedEventHandler)(System.Delegate.Remove(this.LN_Facturacion_GrabarFacturaXMLCompletedHandler, value)));
             }
         }
         
@@ -173,10 +173,10 @@ namespace ws_inventariopv.ws_pventa1 {
         /// </summary>
         public event LN_Facturacion_GetParametroAccesPointCompletedEventHandler LN_Facturacion_GetParametroAccesPointCompleted {
             add {
-                this.ql = ((LN_Facturacion_GetParametroAccesPointCompletedEventHandler)(System.Delegate.Combine(this.ql, value)));
+                this.LN_Facturacion_GetParametroAccesPointCompletedHandler = ((LN_Facturacion_GetParametroAccesPointCompletedEventHandler)(System.Delegate.Combine(this.LN_Facturacion_GetParametroAccesPointCompletedHandler, value)));
             }
             remove {
-                this.ql = ((LN_Facturacion_GetParametroAccesPointCompletedEventHandler)(System.Delegate.Remove(this.ql, value)));
+                this.LN_Facturacion_GetParametroAccesPointCompletedHandler = ((LN_Facturacion_GetParametroAccesPointCompletedEventHandler)(System.Delegate.Remove(this.LN_Facturacion_GetParametroAccesPointCompletedHandler, value)));
             }
         }
         
@@ -185,10 +185,10 @@ namespace ws_inventariopv.ws_pventa1 {
         /// </summary>
         public event LN_Facturacion_AsignarGeneraSecuenciaCompletedEventHandler LN_Facturacion_AsignarGeneraSecuenciaCompleted {
             add {
-                this.qm = ((LN_Facturacion_AsignarGeneraSecuenciaCompletedEventHandler)(System.Delegate.Combine(this.qm, value)));
+                this.LN_Facturacion_AsignarGeneraSecuenciaCompletedHandler = ((LN_Facturacion_AsignarGeneraSecuenciaCompletedEventHandler)(System.Delegate.Combine(this.LN_Facturacion_AsignarGeneraSecuenciaCompletedHandler, value)));
             }
             remove {
-                this.qm = ((LN_Facturacion_AsignarGeneraSecuenciaCompletedEventHandler)(System.Delegate.Remove(this.qm, value)));
+                this.LN_Facturacion_AsignarGeneraSecuenciaCompletedHandler = ((LN_Facturacion_AsignarGeneraSecuenciaCompletedEventHandler)(System.Delegate.Remove(this.LN_Facturacion_AsignarGeneraSecuenciaCompletedHandler, value)));
             }
         }
         
@@ -197,10 +197,10 @@ namespace ws_inventariopv.ws_pventa1 {
         /// </summary>
         public event LN_Facturacion_SchemaUNAMaestroFacturaCompletedEventHandler LN_Facturacion_SchemaUNAMaestroFacturaCompleted {
             add {
-                this.qn = ((LN_Facturacion_SchemaUNAMaestroFacturaCompletedEventHandler)(System.Delegate.Combine(this.qn, value)));
+                this.LN_Facturacion_SchemaUNAMaestroFacturaCompletedHandler = ((LN_Facturacion_SchemaUNAMaestroFacturaCompletedEventHandler)(System.Delegate.Combine(this.LN_Facturacion_SchemaUNAMaestroFacturaCompletedHandler, value)));
             }
             remove {
-                this.qn = ((LN_Facturacion_SchemaUNAMaestroFacturaCompletedEventHandler)(System.Delegate.Remove(this.qn, value)));
+                this.LN_Facturacion_SchemaUNAMaestroFacturaCompletedHandler = ((LN_Facturacion_SchemaUNAMaestroFacturaCompletedEventHandler)(System.Delegate.Remove(this.LN_Facturacion_SchemaUNAMaestroFacturaCompletedHandler, value)));
             }
         }
         
@@ -210,10 +210,10 @@ namespace ws_inventariopv.ws_pventa1 {
         /// </summary>
         public event LN_Facturacion_SchemaMaestroFactura2CompletedEventHandler LN_Facturacion_SchemaMaestroFactura2Completed {
             add {
-                this.qo = ((LN_Facturacion_SchemaMaestroFactura2CompletedEventHandler)(System.Delegate.Combine(this.qo, value)));
+                this.LN_Facturacion_SchemaMaestroFactura2CompletedHandler = ((LN_Facturacion_SchemaMaestroFactura2CompletedEventHandler)(System.Delegate.Combine(this.LN_Facturacion_SchemaMaestroFactura2CompletedHandler, value)));
             }
             remove {
-                this.qo = ((LN_Facturacion_SchemaMaestroFactura2CompletedEventHandler)(System.Delegate.Remove(this.qo, value)));
+                this.LN_Facturacion_SchemaMaestroFactura2CompletedHandler = ((LN_Facturacion_SchemaMaestroFactura2CompletedEventHandler)(System.Delegate.Remove(this.LN_Facturacion_SchemaMaestroFactura2CompletedHandler, value)));
             }
         }
         
@@ -223,10 +223,10 @@ namespace ws_inventariopv.ws_pventa1 {
         /// </summary>
         public event LN_Facturacion_SchemaFormaPago1CompletedEventHandler LN_Facturacion_SchemaFormaPago1Completed {
             add {
-                this.qp = ((LN_Facturacion_SchemaFormaPago1CompletedEventHandler)(System.Delegate.Combine(this.qp, value)));
+                this.LN_Facturacion_SchemaFormaPago1CompletedHandler = ((LN_Facturacion_SchemaFormaPago1CompletedEventHandler)(System.Delegate.Combine(this.LN_Facturacion_SchemaFormaPago1CompletedHandler, value)));
             }
             remove {
-                this.qp = ((LN_Facturacion_SchemaFormaPago1CompletedEventHandler)(System.Delegate.Remove(this.qp, value)));
+                this.LN_Facturacion_SchemaFormaPago1CompletedHandler = ((LN_Facturacion_SchemaFormaPago1CompletedEventHandler)(System.Delegate.Remove(this.LN_Facturacion_SchemaFormaPago1CompletedHandler, value)));
             }
         }
         
@@ -235,10 +235,10 @@ namespace ws_inventariopv.ws_pventa1 {
         /// </summary>
         public event LN_Facturacion_SchemaParametroCompletedEventHandler LN_Facturacion_SchemaParametroCompleted {
             add {
-                this.qq = ((LN_Facturacion_SchemaParametroCompletedEventHandler)(System.Delegate.Combine(this.qq, value)));
+                this.LN_Facturacion_SchemaParametroCompletedHandler = ((LN_Facturacion_SchemaParametroCompletedEventHandler)(System.Delegate.Combine(this.LN_Facturacion_SchemaParametroCompletedHandler, value)));
             }
             remove {
-                this.qq = ((LN_Facturacion_SchemaParametroCompletedEventHandler)(System.Delegate.Remove(this.qq, value)));
+                this.LN_Facturacion_SchemaParametroCompletedHandler = ((LN_Facturacion_SchemaParametroCompletedEventHandler)(System.Delegate.Remove(this.LN_Facturacion_SchemaParametroCompletedHandler, value)));
             }
         }
         
@@ -247,10 +247,10 @@ namespace ws_inventariopv.ws_pventa1 {
         /// </summary>
         public event LN_Facturacion_SchemaMaestroFacturaCompletedEventHandler LN_Facturacion_SchemaMaestroFacturaCompleted {
             add {
-                this.qr = ((LN_Facturacion_SchemaMaestroFacturaCompletedEventHandler)(System.Delegate.Combine(this.qr, value)));
+                this.LN_Facturacion_SchemaMaestroFacturaCompletedHandler = ((LN_Facturacion_SchemaMaestroFacturaCompletedEventHandler)(System.Delegate.Combine(this.LN_Facturacion_SchemaMaestroFacturaCompletedHandler, value)));
             }
             remove {
-                this.qr = ((LN_Facturacion_SchemaMaestroFacturaCompletedEventHandler)(System.Delegate.Remove(this.qr, value)));
+                this.LN_Facturacion_SchemaMaestroFacturaCompletedHandler = ((LN_Facturacion_SchemaMaestroFacturaCompletedEventHandler)(System.Delegate.Remove(this.LN_Facturacion_SchemaMaestroFacturaCompletedHandler, value)));
             }
         }
         
@@ -259,10 +259,10 @@ namespace ws_inventariopv.ws_pventa1 {
         /// </summary>
         public event LN_Facturacion_ComprimirGrupoCompletedEventHandler LN_Facturacion_ComprimirGrupoCompleted {
             add {
-                this.qs = ((LN_Facturacion_ComprimirGrupoCompletedEventHandler)(System.Delegate.Combine(this.qs, value)));
+                this.LN_Facturacion_ComprimirGrupoCompletedHandler = ((LN_Facturacion_ComprimirGrupoCompletedEventHandler)(System.Delegate.Combine(this.LN_Facturacion_ComprimirGrupoCompletedHandler, value)));
             }
             remove {
-                this.qs = ((LN_Facturacion_ComprimirGrupoCompletedEventHandler)(System.Delegate.Remove(this.qs, value)));
+                this.LN_Facturacion_ComprimirGrupoCompletedHandler = ((LN_Facturacion_ComprimirGrupoCompletedEventHandler)(System.Delegate.Remove(this.LN_Facturacion_ComprimirGrupoCompletedHandler, value)));
             }
         }
         
@@ -271,10 +271,10 @@ namespace ws_inventariopv.ws_pventa1 {
         /// </summary>
         public event LN_Facturacion_FacturaUnaCompletedEventHandler LN_Facturacion_FacturaUnaCompleted {
             add {
-                this.qt = ((LN_Facturacion_FacturaUnaCompletedEventHandler)(System.Delegate.Combine(this.qt, value)));
+                this.LN_Facturacion_FacturaUnaCompletedHandler = ((LN_Facturacion_FacturaUnaCompletedEventHandler)(System.Delegate.Combine(this.LN_Facturacion_FacturaUnaCompletedHandler, value)));
             }
             remove {
-                this.qt = ((LN_Facturacion_FacturaUnaCompletedEventHandler)(System.Delegate.Remove(this.qt, value)));
+                this.LN_Facturacion_FacturaUnaCompletedHandler = ((LN_Facturacion_FacturaUnaCompletedEventHandler)(System.Delegate.Remove(this.LN_Facturacion_FacturaUnaCompletedHandler, value)));
             }
         }
         
@@ -283,10 +283,10 @@ namespace ws_inventariopv.ws_pventa1 {
         /// </summary>
         public event LN_Facturacion_ComprimirCompletedEventHandler LN_Facturacion_ComprimirCompleted {
             add {
-                this.qu = ((LN_Facturacion_ComprimirCompletedEventHandler)(System.Delegate.Combine(this.qu, value)));
+                this.LN_Facturacion_ComprimirCompletedHandler = ((LN_Facturacion_ComprimirCompletedEventHandler)(System.Delegate.Combine(this.LN_Facturacion_ComprimirCompletedHandler, value)));
             }
             remove {
-                this.qu = ((LN_Facturacion_ComprimirCompletedEventHandler)(System.Delegate.Remove(this.qu, value)));
+                this.LN_Facturacion_ComprimirCompletedHandler = ((LN_Facturacion_ComprimirCompletedEventHandler)(System.Delegate.Remove(this.LN_Facturacion_ComprimirCompletedHandler, value)));
             }
         }
     }

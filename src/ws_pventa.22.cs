@@ -2,6 +2,14 @@ using System.Xml.Serialization;using System;using System.Web.Services;using Syst
 namespace ws_inventariopv.ws_pventa1 {
     public partial class ws_pventa : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LN_Facturacion_SchemaParametro", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string LN_Facturacion_SchemaParametro(System.Data.DataTable dtParmaetro) {
+            object[] results = this.Invoke("LN_Facturacion_SchemaParametro", new object[] {
+                        dtParmaetro});
+            return ((string)(results[0]));
+        }
+        
         /// <summary>
         /// Starts the schema-parameter call without blocking. The DataTable is serialized into the
         /// SOAP request as it stands when this runs, so rows changed afterwards are not sent.
@@ -22,17 +30,17 @@ namespace ws_inventariopv.ws_pventa1 {
         
         /// <summary>
         /// Runs on the context InvokeAsync captured, typically the UI thread when a synchronization
-        /// context exists. If no handler is attached to qq, the result is dropped without notice.
+        /// context exists. If no handler is attached to LN_Facturacion_SchemaParametroCompleted, the result is dropped without notice.
         /// </summary>
         private void OnLN_Facturacion_SchemaParametroOperationCompleted(object arg) {
-            if ((this.qq != null)) {
+            if ((this.LN_Facturacion_SchemaParametroCompletedHandler != null)) {
                 // The base class always hands this callback an InvokeCompletedEventArgs, so the
                 // cast is tied to this class's own InvokeAsync call.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged. Handlers
                 // must check Error before reading the result, because Results is not usable when
                 // the call failed.
-                this.qq(this, new LN_Facturacion_SchemaParametroCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LN_Facturacion_SchemaParametroCompletedHandler(this, new LN_Facturacion_SchemaParametroCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -70,13 +78,13 @@ namespace ws_inventariopv.ws_pventa1 {
         }
         
         /// <summary>
-        /// Raises the handler in qr only if one is attached. The completion is not queued for later
+        /// Raises LN_Facturacion_SchemaMaestroFacturaCompleted only if one is attached. The completion is not queued for later
         /// subscribers.
         /// </summary>
         private void OnLN_Facturacion_SchemaMaestroFacturaOperationCompleted(object arg) {
-            if ((this.qr != null)) {
+            if ((this.LN_Facturacion_SchemaMaestroFacturaCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qr(this, new LN_Facturacion_SchemaMaestroFacturaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LN_Facturacion_SchemaMaestroFacturaCompletedHandler(this, new LN_Facturacion_SchemaMaestroFacturaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -111,12 +119,12 @@ namespace ws_inventariopv.ws_pventa1 {
         }
         
         /// <summary>
-        /// Forwards the completion to qs only when it is non-null.
+        /// Forwards the completion to LN_Facturacion_ComprimirGrupoCompleted only when it is non-null.
         /// </summary>
         private void OnLN_Facturacion_ComprimirGrupoOperationCompleted(object arg) {
-            if ((this.qs != null)) {
+            if ((this.LN_Facturacion_ComprimirGrupoCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qs(this, new LN_Facturacion_ComprimirGrupoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LN_Facturacion_ComprimirGrupoCompletedHandler(this, new LN_Facturacion_ComprimirGrupoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -151,12 +159,12 @@ namespace ws_inventariopv.ws_pventa1 {
         }
         
         /// <summary>
-        /// Invokes qt only when it is set, passing along the error and cancellation state.
+        /// Invokes LN_Facturacion_FacturaUnaCompleted only when it is set, passing along the error and cancellation state.
         /// </summary>
         private void OnLN_Facturacion_FacturaUnaOperationCompleted(object arg) {
-            if ((this.qt != null)) {
+            if ((this.LN_Facturacion_FacturaUnaCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qt(this, new LN_Facturacion_FacturaUnaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LN_Facturacion_FacturaUnaCompletedHandler(this, new LN_Facturacion_FacturaUnaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -196,12 +204,12 @@ namespace ws_inventariopv.ws_pventa1 {
         }
         
         /// <summary>
-        /// Raises qu only when a handler is attached.
+        /// Raises LN_Facturacion_ComprimirCompleted only when a handler is attached.
         /// </summary>
         private void OnLN_Facturacion_ComprimirOperationCompleted(object arg) {
-            if ((this.qu != null)) {
+            if ((this.LN_Facturacion_ComprimirCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qu(this, new LN_Facturacion_ComprimirCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LN_Facturacion_ComprimirCompletedHandler(this, new LN_Facturacion_ComprimirCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -364,12 +372,12 @@ namespace ws_inventariopv.ws_pventa1 {
         }
         
         /// <summary>
-        /// Forwards the header result to qv only when it is non-null.
+        /// Forwards the header result to LN_Facturacion_GenerarMaestroFacturaCompleted only when it is non-null.
         /// </summary>
         private void OnLN_Facturacion_GenerarMaestroFacturaOperationCompleted(object arg) {
-            if ((this.qv != null)) {
+            if ((this.LN_Facturacion_GenerarMaestroFacturaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qv(this, new LN_Facturacion_GenerarMaestroFacturaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LN_Facturacion_GenerarMaestroFacturaCompleted(this, new LN_Facturacion_GenerarMaestroFacturaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -485,12 +493,12 @@ namespace ws_inventariopv.ws_pventa1 {
         }
         
         /// <summary>
-        /// Forwards the line result to qw if a handler is attached.
+        /// Forwards the line result to LN_Facturacion_GenerarDetalleFacturaCompleted if a handler is attached.
         /// </summary>
         private void OnLN_Facturacion_GenerarDetalleFacturaOperationCompleted(object arg) {
-            if ((this.qw != null)) {
+            if ((this.LN_Facturacion_GenerarDetalleFacturaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qw(this, new LN_Facturacion_GenerarDetalleFacturaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LN_Facturacion_GenerarDetalleFacturaCompleted(this, new LN_Facturacion_GenerarDetalleFacturaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -577,12 +585,12 @@ namespace ws_inventariopv.ws_pventa1 {
         }
         
         /// <summary>
-        /// Raises qx only when it is set. Handlers must check Error before reading the result.
+        /// Raises LN_Facturacion_GenerarFormaPagoFacturaCompleted only when it is set. Handlers must check Error before reading the result.
         /// </summary>
         private void OnLN_Facturacion_GenerarFormaPagoFacturaOperationCompleted(object arg) {
-            if ((this.qx != null)) {
+            if ((this.LN_Facturacion_GenerarFormaPagoFacturaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qx(this, new LN_Facturacion_GenerarFormaPagoFacturaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LN_Facturacion_GenerarFormaPagoFacturaCompleted(this, new LN_Facturacion_GenerarFormaPagoFacturaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

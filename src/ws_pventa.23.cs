@@ -8,46 +8,7 @@ namespace ws_inventariopv.ws_pventa1 {
     using System.Web.Services;
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1586.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ws_pventaSoap", Namespace="http://tempuri.org/")]
     public partial class ws_pventa : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback LN_Facturacion_Eliminar_Caracteres_EspecialesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback LN_Facturacion_RetornarTipoPagoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback LN_Facturacion_GenerarMaestroFacturaGuardarOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback LN_Facturacion_GenerarDetalleFacturaGuardarOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback LN_Facturacion_RetornarSChemaFormaPagoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback LN_Facturacion_RetornarDatosFormasPagoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback LN_Facturacion_RetornarSchemaDetalleDesgloseOperationCompleted;
-        
-        /// <remarks/>
-        public event LN_Facturacion_Eliminar_Caracteres_EspecialesCompletedEventHandler LN_Facturacion_Eliminar_Caracteres_EspecialesCompleted;
-        
-        /// <remarks/>
-        public event LN_Facturacion_RetornarTipoPagoCompletedEventHandler LN_Facturacion_RetornarTipoPagoCompleted;
-        
-        /// <remarks/>
-        public event LN_Facturacion_GenerarMaestroFacturaGuardarCompletedEventHandler LN_Facturacion_GenerarMaestroFacturaGuardarCompleted;
-        
-        /// <remarks/>
-        public event LN_Facturacion_GenerarDetalleFacturaGuardarCompletedEventHandler LN_Facturacion_GenerarDetalleFacturaGuardarCompleted;
-        
-        /// <remarks/>
-        public event LN_Facturacion_RetornarSChemaFormaPagoCompletedEventHandler LN_Facturacion_RetornarSChemaFormaPagoCompleted;
-        
-        /// <remarks/>
-        public event LN_Facturacion_RetornarDatosFormasPagoCompletedEventHandler LN_Facturacion_RetornarDatosFormasPagoCompleted;
-        
-        /// <remarks/>
-        public event LN_Facturacion_RetornarSchemaDetalleDesgloseCompletedEventHandler LN_Facturacion_RetornarSchemaDetalleDesgloseCompleted;
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LN_Facturacion_Eliminar_Caracteres_Especiales", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -488,6 +449,29 @@ namespace ws_inventariopv.ws_pventa1 {
         /// <remarks/>
         public void LN_Facturacion_RetornarDetalleDesgloseAsync(string tipo, string motivo_retencion, string base_imponible, string porcentaje, string valor_retencion, string comentario, string NumeroRetencion, string RetencionBienServicio) {
             this.LN_Facturacion_RetornarDetalleDesgloseAsync(tipo, motivo_retencion, base_imponible, porcentaje, valor_retencion, comentario, NumeroRetencion, RetencionBienServicio, null);
+        }
+        
+        /// <remarks/>
+        public void LN_Facturacion_RetornarDetalleDesgloseAsync(string tipo, string motivo_retencion, string base_imponible, string porcentaje, string valor_retencion, string comentario, string NumeroRetencion, string RetencionBienServicio, object userState) {
+            if ((this.LN_Facturacion_RetornarDetalleDesgloseOperationCompleted == null)) {
+                this.LN_Facturacion_RetornarDetalleDesgloseOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLN_Facturacion_RetornarDetalleDesgloseOperationCompleted);
+            }
+            this.InvokeAsync("LN_Facturacion_RetornarDetalleDesglose", new object[] {
+                        tipo,
+                        motivo_retencion,
+                        base_imponible,
+                        porcentaje,
+                        valor_retencion,
+                        comentario,
+                        NumeroRetencion,
+                        RetencionBienServicio}, this.LN_Facturacion_RetornarDetalleDesgloseOperationCompleted, userState);
+        }
+        
+        private void OnLN_Facturacion_RetornarDetalleDesgloseOperationCompleted(object arg) {
+            if ((this.LN_Facturacion_RetornarDetalleDesgloseCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.LN_Facturacion_RetornarDetalleDesgloseCompleted(this, new LN_Facturacion_RetornarDetalleDesgloseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

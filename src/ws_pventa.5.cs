@@ -10,158 +10,158 @@ namespace ws_inventariopv.ws_pventa1 {
         public event ADMT_RC_grabarCompletedEventHandler ADMT_RC_grabarCompleted {
             // Each add and remove accessor here only passes the handler on to the member it names,
             // so subscribing through any event below behaves the same way as this one.
-            add { cu += value; }
+            add { ADMT_RC_grabarCompletedHandler += value; }
             // Removing a handler that was never added leaves the subscriptions unchanged and does
             // not throw; if the handler was added more than once, only its last entry is removed.
-            remove { cu -= value; }
+            remove { ADMT_RC_grabarCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ADMT_RC_EjecutarSqlCompletedEventHandler ADMT_RC_EjecutarSqlCompleted {
             // The raw SQL completion keeps its own subscription list, separate from the save
             // completion above, so a handler on one never sees the other's results.
-            add { cv += value; }
-            remove { cv -= value; }
+            add { ADMT_RC_EjecutarSqlCompletedHandler += value; }
+            remove { ADMT_RC_EjecutarSqlCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ADMRP_RC_guardarCambioFactCompletedEventHandler ADMRP_RC_guardarCambioFactCompleted {
             // Invoice changes report completion only through this event; a caller that
             // unsubscribes before the call finishes gets no notice of the result.
-            add { cw += value; }
-            remove { cw -= value; }
+            add { ADMRP_RC_guardarCambioFactCompletedHandler += value; }
+            remove { ADMRP_RC_guardarCambioFactCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event KP_RC_crearCabeceraKCompletedEventHandler KP_RC_crearCabeceraKCompleted {
             // The stock card header and detail calls below have separate completion events, so a
             // caller that chains them must subscribe to each one.
-            add { cx += value; }
-            remove { cx -= value; }
+            add { KP_RC_crearCabeceraKCompletedHandler += value; }
+            remove { KP_RC_crearCabeceraKCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event KP_RC_crearDetalleKCompletedEventHandler KP_RC_crearDetalleKCompleted {
-            add { cy += value; }
-            remove { cy -= value; }
+            add { KP_RC_crearDetalleKCompletedHandler += value; }
+            remove { KP_RC_crearDetalleKCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event KP_RC_TablasKardexCompletedEventHandler KP_RC_TablasKardexCompleted {
-            add { cz += value; }
-            remove { cz -= value; }
+            add { KP_RC_TablasKardexCompletedHandler += value; }
+            remove { KP_RC_TablasKardexCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event KP_RC_sacarcausasCompletedEventHandler KP_RC_sacarcausasCompleted {
-            add { da += value; }
-            remove { da -= value; }
+            add { KP_RC_sacarcausasCompletedHandler += value; }
+            remove { KP_RC_sacarcausasCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event KP_RC_sacarMovimientosCompletedEventHandler KP_RC_sacarMovimientosCompleted {
-            add { db += value; }
-            remove { db -= value; }
+            add { KP_RC_sacarMovimientosCompletedHandler += value; }
+            remove { KP_RC_sacarMovimientosCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event KP_RC_SacarKardexArtCompletedEventHandler KP_RC_SacarKardexArtCompleted {
-            add { dc += value; }
-            remove { dc -= value; }
+            add { KP_RC_SacarKardexArtCompletedHandler += value; }
+            remove { KP_RC_SacarKardexArtCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event KP_RC_SacarSecuenciaMovInventCompletedEventHandler KP_RC_SacarSecuenciaMovInventCompleted {
-            add { dd += value; }
-            remove { dd -= value; }
+            add { KP_RC_SacarSecuenciaMovInventCompletedHandler += value; }
+            remove { KP_RC_SacarSecuenciaMovInventCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event KP_RC_SacarNumMaestroMovInventCompletedEventHandler KP_RC_SacarNumMaestroMovInventCompleted {
-            add { de += value; }
-            remove { de -= value; }
+            add { KP_RC_SacarNumMaestroMovInventCompletedHandler += value; }
+            remove { KP_RC_SacarNumMaestroMovInventCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ADMU_RC_SacarPerfilUsuarioCompletedEventHandler ADMU_RC_SacarPerfilUsuarioCompleted {
-            add { df += value; }
-            remove { df -= value; }
+            add { ADMU_RC_SacarPerfilUsuarioCompletedHandler += value; }
+            remove { ADMU_RC_SacarPerfilUsuarioCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ADMT_RC_sacargrupoCompletedEventHandler ADMT_RC_sacargrupoCompleted {
-            add { dg += value; }
-            remove { dg -= value; }
+            add { ADMT_RC_sacargrupoCompletedHandler += value; }
+            remove { ADMT_RC_sacargrupoCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ADMT_RC_ubicacionARTCompletedEventHandler ADMT_RC_ubicacionARTCompleted {
-            add { dh += value; }
-            remove { dh -= value; }
+            add { ADMT_RC_ubicacionARTCompletedHandler += value; }
+            remove { ADMT_RC_ubicacionARTCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ADMT_RC_SacarIdIngresoCabCompletedEventHandler ADMT_RC_SacarIdIngresoCabCompleted {
-            add { di += value; }
-            remove { di -= value; }
+            add { ADMT_RC_SacarIdIngresoCabCompletedHandler += value; }
+            remove { ADMT_RC_SacarIdIngresoCabCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ADMT_RC_sacarIngreso_DetCompletedEventHandler ADMT_RC_sacarIngreso_DetCompleted {
-            add { dj += value; }
-            remove { dj -= value; }
+            add { ADMT_RC_sacarIngreso_DetCompletedHandler += value; }
+            remove { ADMT_RC_sacarIngreso_DetCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ADMT_RC_sacarIngreso_CabCompletedEventHandler ADMT_RC_sacarIngreso_CabCompleted {
-            add { dk += value; }
-            remove { dk -= value; }
+            add { ADMT_RC_sacarIngreso_CabCompletedHandler += value; }
+            remove { ADMT_RC_sacarIngreso_CabCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ADMT_RC_ubicacionARTSCompletedEventHandler ADMT_RC_ubicacionARTSCompleted {
-            add { dl += value; }
-            remove { dl -= value; }
+            add { ADMT_RC_ubicacionARTSCompletedHandler += value; }
+            remove { ADMT_RC_ubicacionARTSCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ADMTU_RC_TurnoCompletedEventHandler ADMTU_RC_TurnoCompleted {
             // Shift header and shift detail completions are separate events, so a handler on one
             // is not called when the other finishes.
-            add { dm += value; }
-            remove { dm -= value; }
+            add { ADMTU_RC_TurnoCompletedHandler += value; }
+            remove { ADMTU_RC_TurnoCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ADMTU_RC_TurnoDetalleCompletedEventHandler ADMTU_RC_TurnoDetalleCompleted {
-            add { dn += value; }
-            remove { dn -= value; }
+            add { ADMTU_RC_TurnoDetalleCompletedHandler += value; }
+            remove { ADMTU_RC_TurnoDetalleCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ADMTU_RC_grabarCompletedEventHandler ADMTU_RC_grabarCompleted {
             // The two shift save calls below each have their own completion event, so a handler on
             // one does not receive the other's completion.
-            add { dp += value; }
-            remove { dp -= value; }
+            add { ADMTU_RC_grabarCompletedHandler += value; }
+            remove { ADMTU_RC_grabarCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ADMTU_RC_grabar1CompletedEventHandler ADMTU_RC_grabar1Completed {
-            add { dq += value; }
-            remove { dq -= value; }
+            add { ADMTU_RC_grabar1CompletedHandler += value; }
+            remove { ADMTU_RC_grabar1CompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ADMCPD_RC_EjecutarSQLCompletedEventHandler ADMCPD_RC_EjecutarSQLCompleted {
-            add { dr += value; }
-            remove { dr -= value; }
+            add { ADMCPD_RC_EjecutarSQLCompletedHandler += value; }
+            remove { ADMCPD_RC_EjecutarSQLCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ADMCPD_RC_grabarCompletedEventHandler ADMCPD_RC_grabarCompleted {
-            add { du += value; }
-            remove { du -= value; }
+            add { ADMCPD_RC_grabarCompletedHandler += value; }
+            remove { ADMCPD_RC_grabarCompletedHandler -= value; }
         }
     }
 }

@@ -15,13 +15,13 @@ namespace ws_inventariopv.ws_pventa1 {
                 // Delegate.Combine returns the new handler alone when nothing is stored yet, so
                 // the first subscription needs no null check. Adding the same handler twice stores
                 // it twice, and it then runs twice per completion.
-                this.dv = ((DF_Requerimiento_autorizacionCompletedEventHandler)(System.Delegate.Combine(this.dv, value)));
+                this.DF_Requerimiento_autorizacionCompletedHandler = ((DF_Requerimiento_autorizacionCompletedEventHandler)(System.Delegate.Combine(this.DF_Requerimiento_autorizacionCompletedHandler, value)));
             }
             remove {
                 // Delegate.Remove drops only the last matching occurrence. It returns null once
                 // the list is empty, and it leaves the list unchanged when the handler was never
                 // added. Removing is therefore harmless for a handler that is not subscribed.
-                this.dv = ((DF_Requerimiento_autorizacionCompletedEventHandler)(System.Delegate.Remove(this.dv, value)));
+                this.DF_Requerimiento_autorizacionCompletedHandler = ((DF_Requerimiento_autorizacionCompletedEventHandler)(System.Delegate.Remove(this.DF_Requerimiento_autorizacionCompletedHandler, value)));
             }
         }
 
@@ -30,13 +30,13 @@ namespace ws_inventariopv.ws_pventa1 {
             add {
                 // Handlers run in the order they were added, since Combine appends the new one
                 // after those already stored.
-                this.dw = ((DF_Requerimiento_anulazionCompletedEventHandler)(System.Delegate.Combine(this.dw, value)));
+                this.DF_Requerimiento_anulazionCompletedHandler = ((DF_Requerimiento_anulazionCompletedEventHandler)(System.Delegate.Combine(this.DF_Requerimiento_anulazionCompletedHandler, value)));
             }
             remove {
                 // Unsubscribing needs an equal delegate, meaning the same method on the same
                 // target. A fresh lambda with the same body is a different delegate and removes
                 // nothing.
-                this.dw = ((DF_Requerimiento_anulazionCompletedEventHandler)(System.Delegate.Remove(this.dw, value)));
+                this.DF_Requerimiento_anulazionCompletedHandler = ((DF_Requerimiento_anulazionCompletedEventHandler)(System.Delegate.Remove(this.DF_Requerimiento_anulazionCompletedHandler, value)));
             }
         }
 
@@ -45,22 +45,22 @@ namespace ws_inventariopv.ws_pventa1 {
             add {
                 // Passing null here leaves the stored list as it was, because Combine ignores a
                 // null operand.
-                this.dx = ((DF_GenerarResumenVentasAutomaticoCompletedEventHandler)(System.Delegate.Combine(this.dx, value)));
+                this.DF_GenerarResumenVentasAutomaticoCompletedHandler = ((DF_GenerarResumenVentasAutomaticoCompletedEventHandler)(System.Delegate.Combine(this.DF_GenerarResumenVentasAutomaticoCompletedHandler, value)));
             }
             remove {
                 // After the last handler is removed the stored value is null again. Any code that
                 // raises this event must check for null first.
-                this.dx = ((DF_GenerarResumenVentasAutomaticoCompletedEventHandler)(System.Delegate.Remove(this.dx, value)));
+                this.DF_GenerarResumenVentasAutomaticoCompletedHandler = ((DF_GenerarResumenVentasAutomaticoCompletedEventHandler)(System.Delegate.Remove(this.DF_GenerarResumenVentasAutomaticoCompletedHandler, value)));
             }
         }
 
         /// <remarks/>
         public event DF_GenerarResumenVentasManualCompletedEventHandler DF_GenerarResumenVentasManualCompleted {
             add {
-                this.dy = ((DF_GenerarResumenVentasManualCompletedEventHandler)(System.Delegate.Combine(this.dy, value)));
+                this.DF_GenerarResumenVentasManualCompletedHandler = ((DF_GenerarResumenVentasManualCompletedEventHandler)(System.Delegate.Combine(this.DF_GenerarResumenVentasManualCompletedHandler, value)));
             }
             remove {
-                this.dy = ((DF_GenerarResumenVentasManualCompletedEventHandler)(System.Delegate.Remove(this.dy, value)));
+                this.DF_GenerarResumenVentasManualCompletedHandler = ((DF_GenerarResumenVentasManualCompletedEventHandler)(System.Delegate.Remove(this.DF_GenerarResumenVentasManualCompletedHandler, value)));
             }
         }
 
@@ -70,10 +70,10 @@ namespace ws_inventariopv.ws_pventa1 {
                 // Subscribing the same method several times, for example 3 times, makes it fire 3
                 // times. Each later remove takes away one copy, so 3 removes are needed to stop
                 // it.
-                this.dz = ((DF_ObtenerDatosMidCompletedEventHandler)(System.Delegate.Combine(this.dz, value)));
+                this.DF_ObtenerDatosMidCompletedHandler = ((DF_ObtenerDatosMidCompletedEventHandler)(System.Delegate.Combine(this.DF_ObtenerDatosMidCompletedHandler, value)));
             }
             remove {
-                this.dz = ((DF_ObtenerDatosMidCompletedEventHandler)(System.Delegate.Remove(this.dz, value)));
+                this.DF_ObtenerDatosMidCompletedHandler = ((DF_ObtenerDatosMidCompletedEventHandler)(System.Delegate.Remove(this.DF_ObtenerDatosMidCompletedHandler, value)));
             }
         }
 
@@ -82,30 +82,30 @@ namespace ws_inventariopv.ws_pventa1 {
             add {
                 // The handler type fixes the event arguments the subscriber receives. A mismatched
                 // handler type fails to compile rather than failing when the call completes.
-                this.ea = ((DF_ObtenerDatosTidCompletedEventHandler)(System.Delegate.Combine(this.ea, value)));
+                this.DF_ObtenerDatosTidCompletedHandler = ((DF_ObtenerDatosTidCompletedEventHandler)(System.Delegate.Combine(this.DF_ObtenerDatosTidCompletedHandler, value)));
             }
             remove {
-                this.ea = ((DF_ObtenerDatosTidCompletedEventHandler)(System.Delegate.Remove(this.ea, value)));
+                this.DF_ObtenerDatosTidCompletedHandler = ((DF_ObtenerDatosTidCompletedEventHandler)(System.Delegate.Remove(this.DF_ObtenerDatosTidCompletedHandler, value)));
             }
         }
 
         /// <remarks/>
         public event DF_ObtenerCajasporOficinaCompletedEventHandler DF_ObtenerCajasporOficinaCompleted {
             add {
-                this.eb = ((DF_ObtenerCajasporOficinaCompletedEventHandler)(System.Delegate.Combine(this.eb, value)));
+                this.DF_ObtenerCajasporOficinaCompletedHandler = ((DF_ObtenerCajasporOficinaCompletedEventHandler)(System.Delegate.Combine(this.DF_ObtenerCajasporOficinaCompletedHandler, value)));
             }
             remove {
-                this.eb = ((DF_ObtenerCajasporOficinaCompletedEventHandler)(System.Delegate.Remove(this.eb, value)));
+                this.DF_ObtenerCajasporOficinaCompletedHandler = ((DF_ObtenerCajasporOficinaCompletedEventHandler)(System.Delegate.Remove(this.DF_ObtenerCajasporOficinaCompletedHandler, value)));
             }
         }
 
         /// <remarks/>
         public event DF_ObtenerRespuestasCompletedEventHandler DF_ObtenerRespuestasCompleted {
             add {
-                this.ec = ((DF_ObtenerRespuestasCompletedEventHandler)(System.Delegate.Combine(this.ec, value)));
+                this.DF_ObtenerRespuestasCompletedHandler = ((DF_ObtenerRespuestasCompletedEventHandler)(System.Delegate.Combine(this.DF_ObtenerRespuestasCompletedHandler, value)));
             }
             remove {
-                this.ec = ((DF_ObtenerRespuestasCompletedEventHandler)(System.Delegate.Remove(this.ec, value)));
+                this.DF_ObtenerRespuestasCompletedHandler = ((DF_ObtenerRespuestasCompletedEventHandler)(System.Delegate.Remove(this.DF_ObtenerRespuestasCompletedHandler, value)));
             }
         }
 
@@ -115,20 +115,20 @@ namespace ws_inventariopv.ws_pventa1 {
                 // The combine step reads the stored value and then writes a new one. Subscribers
                 // are expected to attach before starting the asynchronous call, so that they see
                 // its completion.
-                this.ed = ((DF_GrabarCambiosCompletedEventHandler)(System.Delegate.Combine(this.ed, value)));
+                this.DF_GrabarCambiosCompletedHandler = ((DF_GrabarCambiosCompletedEventHandler)(System.Delegate.Combine(this.DF_GrabarCambiosCompletedHandler, value)));
             }
             remove {
-                this.ed = ((DF_GrabarCambiosCompletedEventHandler)(System.Delegate.Remove(this.ed, value)));
+                this.DF_GrabarCambiosCompletedHandler = ((DF_GrabarCambiosCompletedEventHandler)(System.Delegate.Remove(this.DF_GrabarCambiosCompletedHandler, value)));
             }
         }
 
         /// <remarks/>
         public event LN_LOG_GrabarLOGCompletedEventHandler LN_LOG_GrabarLOGCompleted {
             add {
-                this.ee = ((LN_LOG_GrabarLOGCompletedEventHandler)(System.Delegate.Combine(this.ee, value)));
+                this.LN_LOG_GrabarLOGCompletedHandler = ((LN_LOG_GrabarLOGCompletedEventHandler)(System.Delegate.Combine(this.LN_LOG_GrabarLOGCompletedHandler, value)));
             }
             remove {
-                this.ee = ((LN_LOG_GrabarLOGCompletedEventHandler)(System.Delegate.Remove(this.ee, value)));
+                this.LN_LOG_GrabarLOGCompletedHandler = ((LN_LOG_GrabarLOGCompletedEventHandler)(System.Delegate.Remove(this.LN_LOG_GrabarLOGCompletedHandler, value)));
             }
         }
 
@@ -137,70 +137,70 @@ namespace ws_inventariopv.ws_pventa1 {
             add {
                 // Handlers added after a call has already finished are not invoked for that call.
                 // They only see later completions.
-                this.ef = ((ObtenerDatosAPLICACIONCompletedEventHandler)(System.Delegate.Combine(this.ef, value)));
+                this.ObtenerDatosAPLICACIONCompletedHandler = ((ObtenerDatosAPLICACIONCompletedEventHandler)(System.Delegate.Combine(this.ObtenerDatosAPLICACIONCompletedHandler, value)));
             }
             remove {
-                this.ef = ((ObtenerDatosAPLICACIONCompletedEventHandler)(System.Delegate.Remove(this.ef, value)));
+                this.ObtenerDatosAPLICACIONCompletedHandler = ((ObtenerDatosAPLICACIONCompletedEventHandler)(System.Delegate.Remove(this.ObtenerDatosAPLICACIONCompletedHandler, value)));
             }
         }
 
         /// <remarks/>
         public event ObtenerDatosMODULOSCompletedEventHandler ObtenerDatosMODULOSCompleted {
             add {
-                this.eg = ((ObtenerDatosMODULOSCompletedEventHandler)(System.Delegate.Combine(this.eg, value)));
+                this.ObtenerDatosMODULOSCompletedHandler = ((ObtenerDatosMODULOSCompletedEventHandler)(System.Delegate.Combine(this.ObtenerDatosMODULOSCompletedHandler, value)));
             }
             remove {
-                this.eg = ((ObtenerDatosMODULOSCompletedEventHandler)(System.Delegate.Remove(this.eg, value)));
+                this.ObtenerDatosMODULOSCompletedHandler = ((ObtenerDatosMODULOSCompletedEventHandler)(System.Delegate.Remove(this.ObtenerDatosMODULOSCompletedHandler, value)));
             }
         }
 
         /// <remarks/>
         public event ObtenerDatosTRANSACCIONESCompletedEventHandler ObtenerDatosTRANSACCIONESCompleted {
             add {
-                this.eh = ((ObtenerDatosTRANSACCIONESCompletedEventHandler)(System.Delegate.Combine(this.eh, value)));
+                this.ObtenerDatosTRANSACCIONESCompletedHandler = ((ObtenerDatosTRANSACCIONESCompletedEventHandler)(System.Delegate.Combine(this.ObtenerDatosTRANSACCIONESCompletedHandler, value)));
             }
             remove {
-                this.eh = ((ObtenerDatosTRANSACCIONESCompletedEventHandler)(System.Delegate.Remove(this.eh, value)));
+                this.ObtenerDatosTRANSACCIONESCompletedHandler = ((ObtenerDatosTRANSACCIONESCompletedEventHandler)(System.Delegate.Remove(this.ObtenerDatosTRANSACCIONESCompletedHandler, value)));
             }
         }
 
         /// <remarks/>
         public event ObtenerOFICINAPARAMETRIZACIONCompletedEventHandler ObtenerOFICINAPARAMETRIZACIONCompleted {
             add {
-                this.ei = ((ObtenerOFICINAPARAMETRIZACIONCompletedEventHandler)(System.Delegate.Combine(this.ei, value)));
+                this.ObtenerOFICINAPARAMETRIZACIONCompletedHandler = ((ObtenerOFICINAPARAMETRIZACIONCompletedEventHandler)(System.Delegate.Combine(this.ObtenerOFICINAPARAMETRIZACIONCompletedHandler, value)));
             }
             remove {
-                this.ei = ((ObtenerOFICINAPARAMETRIZACIONCompletedEventHandler)(System.Delegate.Remove(this.ei, value)));
+                this.ObtenerOFICINAPARAMETRIZACIONCompletedHandler = ((ObtenerOFICINAPARAMETRIZACIONCompletedEventHandler)(System.Delegate.Remove(this.ObtenerOFICINAPARAMETRIZACIONCompletedHandler, value)));
             }
         }
 
         /// <remarks/>
         public event GrabarSeguridadCompletedEventHandler GrabarSeguridadCompleted {
             add {
-                this.ej = ((GrabarSeguridadCompletedEventHandler)(System.Delegate.Combine(this.ej, value)));
+                this.GrabarSeguridadCompletedHandler = ((GrabarSeguridadCompletedEventHandler)(System.Delegate.Combine(this.GrabarSeguridadCompletedHandler, value)));
             }
             remove {
-                this.ej = ((GrabarSeguridadCompletedEventHandler)(System.Delegate.Remove(this.ej, value)));
+                this.GrabarSeguridadCompletedHandler = ((GrabarSeguridadCompletedEventHandler)(System.Delegate.Remove(this.GrabarSeguridadCompletedHandler, value)));
             }
         }
 
         /// <remarks/>
         public event LN_ACCAJA_ObtenerUsuariosCompletedEventHandler LN_ACCAJA_ObtenerUsuariosCompleted {
             add {
-                this.ek = ((LN_ACCAJA_ObtenerUsuariosCompletedEventHandler)(System.Delegate.Combine(this.ek, value)));
+                this.LN_ACCAJA_ObtenerUsuariosCompletedHandler = ((LN_ACCAJA_ObtenerUsuariosCompletedEventHandler)(System.Delegate.Combine(this.LN_ACCAJA_ObtenerUsuariosCompletedHandler, value)));
             }
             remove {
-                this.ek = ((LN_ACCAJA_ObtenerUsuariosCompletedEventHandler)(System.Delegate.Remove(this.ek, value)));
+                this.LN_ACCAJA_ObtenerUsuariosCompletedHandler = ((LN_ACCAJA_ObtenerUsuariosCompletedEventHandler)(System.Delegate.Remove(this.LN_ACCAJA_ObtenerUsuariosCompletedHandler, value)));
             }
         }
 
         /// <remarks/>
         public event LN_ACCAJA_ObtenerCierresCajaCompletedEventHandler LN_ACCAJA_ObtenerCierresCajaCompleted {
             add {
-                this.el = ((LN_ACCAJA_ObtenerCierresCajaCompletedEventHandler)(System.Delegate.Combine(this.el, value)));
+                this.LN_ACCAJA_ObtenerCierresCajaCompletedHandler = ((LN_ACCAJA_ObtenerCierresCajaCompletedEventHandler)(System.Delegate.Combine(this.LN_ACCAJA_ObtenerCierresCajaCompletedHandler, value)));
             }
             remove {
-                this.el = ((LN_ACCAJA_ObtenerCierresCajaCompletedEventHandler)(System.Delegate.Remove(this.el, value)));
+                this.LN_ACCAJA_ObtenerCierresCajaCompletedHandler = ((LN_ACCAJA_ObtenerCierresCajaCompletedEventHandler)(System.Delegate.Remove(this.LN_ACCAJA_ObtenerCierresCajaCompletedHandler, value)));
             }
         }
 
@@ -209,30 +209,30 @@ namespace ws_inventariopv.ws_pventa1 {
             add {
                 // Subscribing to this event does not start any call. It only registers interest in
                 // the completion of a call started separately.
-                this.em = ((LN_ACCAJA_ObtenerAperturaCajaCompletedEventHandler)(System.Delegate.Combine(this.em, value)));
+                this.LN_ACCAJA_ObtenerAperturaCajaCompletedHandler = ((LN_ACCAJA_ObtenerAperturaCajaCompletedEventHandler)(System.Delegate.Combine(this.LN_ACCAJA_ObtenerAperturaCajaCompletedHandler, value)));
             }
             remove {
-                this.em = ((LN_ACCAJA_ObtenerAperturaCajaCompletedEventHandler)(System.Delegate.Remove(this.em, value)));
+                this.LN_ACCAJA_ObtenerAperturaCajaCompletedHandler = ((LN_ACCAJA_ObtenerAperturaCajaCompletedEventHandler)(System.Delegate.Remove(this.LN_ACCAJA_ObtenerAperturaCajaCompletedHandler, value)));
             }
         }
 
         /// <remarks/>
         public event LN_ACCAJA_ObtenerAvancesEfectivoCompletedEventHandler LN_ACCAJA_ObtenerAvancesEfectivoCompleted {
             add {
-                this.en = ((LN_ACCAJA_ObtenerAvancesEfectivoCompletedEventHandler)(System.Delegate.Combine(this.en, value)));
+                this.LN_ACCAJA_ObtenerAvancesEfectivoCompletedHandler = ((LN_ACCAJA_ObtenerAvancesEfectivoCompletedEventHandler)(System.Delegate.Combine(this.LN_ACCAJA_ObtenerAvancesEfectivoCompletedHandler, value)));
             }
             remove {
-                this.en = ((LN_ACCAJA_ObtenerAvancesEfectivoCompletedEventHandler)(System.Delegate.Remove(this.en, value)));
+                this.LN_ACCAJA_ObtenerAvancesEfectivoCompletedHandler = ((LN_ACCAJA_ObtenerAvancesEfectivoCompletedEventHandler)(System.Delegate.Remove(this.LN_ACCAJA_ObtenerAvancesEfectivoCompletedHandler, value)));
             }
         }
 
         /// <remarks/>
         public event LN_ACCAJA_ObtenerAperturaCajasCompletedEventHandler LN_ACCAJA_ObtenerAperturaCajasCompleted {
             add {
-                this.eo = ((LN_ACCAJA_ObtenerAperturaCajasCompletedEventHandler)(System.Delegate.Combine(this.eo, value)));
+                this.LN_ACCAJA_ObtenerAperturaCajasCompletedHandler = ((LN_ACCAJA_ObtenerAperturaCajasCompletedEventHandler)(System.Delegate.Combine(this.LN_ACCAJA_ObtenerAperturaCajasCompletedHandler, value)));
             }
             remove {
-                this.eo = ((LN_ACCAJA_ObtenerAperturaCajasCompletedEventHandler)(System.Delegate.Remove(this.eo, value)));
+                this.LN_ACCAJA_ObtenerAperturaCajasCompletedHandler = ((LN_ACCAJA_ObtenerAperturaCajasCompletedEventHandler)(System.Delegate.Remove(this.LN_ACCAJA_ObtenerAperturaCajasCompletedHandler, value)));
             }
         }
 
@@ -241,30 +241,30 @@ namespace ws_inventariopv.ws_pventa1 {
             add {
                 // As with the other events, unsubscribing with Remove returns the stored list to
                 // null once no handlers remain.
-                this.ep = ((LN_ACCAJA_ObtenerTodosCierresCajaCompletedEventHandler)(System.Delegate.Combine(this.ep, value)));
+                this.LN_ACCAJA_ObtenerTodosCierresCajaCompletedHandler = ((LN_ACCAJA_ObtenerTodosCierresCajaCompletedEventHandler)(System.Delegate.Combine(this.LN_ACCAJA_ObtenerTodosCierresCajaCompletedHandler, value)));
             }
             remove {
-                this.ep = ((LN_ACCAJA_ObtenerTodosCierresCajaCompletedEventHandler)(System.Delegate.Remove(this.ep, value)));
+                this.LN_ACCAJA_ObtenerTodosCierresCajaCompletedHandler = ((LN_ACCAJA_ObtenerTodosCierresCajaCompletedEventHandler)(System.Delegate.Remove(this.LN_ACCAJA_ObtenerTodosCierresCajaCompletedHandler, value)));
             }
         }
 
         /// <remarks/>
         public event LN_ACCAJA_ObtenerTodosDsctosCajaCompletedEventHandler LN_ACCAJA_ObtenerTodosDsctosCajaCompleted {
             add {
-                this.eq = ((LN_ACCAJA_ObtenerTodosDsctosCajaCompletedEventHandler)(System.Delegate.Combine(this.eq, value)));
+                this.LN_ACCAJA_ObtenerTodosDsctosCajaCompletedHandler = ((LN_ACCAJA_ObtenerTodosDsctosCajaCompletedEventHandler)(System.Delegate.Combine(this.LN_ACCAJA_ObtenerTodosDsctosCajaCompletedHandler, value)));
             }
             remove {
-                this.eq = ((LN_ACCAJA_ObtenerTodosDsctosCajaCompletedEventHandler)(System.Delegate.Remove(this.eq, value)));
+                this.LN_ACCAJA_ObtenerTodosDsctosCajaCompletedHandler = ((LN_ACCAJA_ObtenerTodosDsctosCajaCompletedEventHandler)(System.Delegate.Remove(this.LN_ACCAJA_ObtenerTodosDsctosCajaCompletedHandler, value)));
             }
         }
 
         /// <remarks/>
         public event LN_ACCAJA_ObtenerAperturaAnteriorCompletedEventHandler LN_ACCAJA_ObtenerAperturaAnteriorCompleted {
             add {
-                this.er = ((LN_ACCAJA_ObtenerAperturaAnteriorCompletedEventHandler)(System.Delegate.Combine(this.er, value)));
+                this.LN_ACCAJA_ObtenerAperturaAnteriorCompletedHandler = ((LN_ACCAJA_ObtenerAperturaAnteriorCompletedEventHandler)(System.Delegate.Combine(this.LN_ACCAJA_ObtenerAperturaAnteriorCompletedHandler, value)));
             }
             remove {
-                this.er = ((LN_ACCAJA_ObtenerAperturaAnteriorCompletedEventHandler)(System.Delegate.Remove(this.er, value)));
+                this.LN_ACCAJA_ObtenerAperturaAnteriorCompletedHandler = ((LN_ACCAJA_ObtenerAperturaAnteriorCompletedEventHandler)(System.Delegate.Remove(this.LN_ACCAJA_ObtenerAperturaAnteriorCompletedHandler, value)));
             }
         }
     }

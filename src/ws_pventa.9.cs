@@ -7,10 +7,6 @@ namespace ws_inventariopv.ws_pventa1 {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1586.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ws_pventaSoap", Namespace="http://tempuri.org/")]
     public partial class ws_pventa : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
