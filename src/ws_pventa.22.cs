@@ -11,8 +11,8 @@ namespace ws_inventariopv.ws_pventa1 {
         }
         
         /// <summary>
-        /// Starts the schema-parameter call without blocking. The DataTable is serialized into the
-        /// SOAP request as it stands when this runs, so rows changed afterwards are not sent.
+        /// Starts the schema-parameter call without blocking. The DataTable may be serialized after
+        /// this returns (Mono writes the request later), so leave it unchanged until the call completes.
         /// </summary>
         public void LN_Facturacion_SchemaParametroAsync(System.Data.DataTable dtParmaetro, object userState) {
             // The callback delegate is created once and then reused. Every later async call to
