@@ -1,4 +1,8 @@
-using System.Xml.Serialization;using System;using System.Web.Services;using System.Web.Services.Protocols;using System.Data;
+using System.Xml.Serialization;
+using System;
+using System.Web.Services;
+using System.Web.Services.Protocols;
+using System.Data;
 namespace ws_inventariopv.ws_pventa1 {
     public partial class ws_pventa : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
