@@ -17,26 +17,26 @@ namespace ws_inventariopv.ws_pventa1 {
             add {
                 // This first read may already be stale when the loop starts. That is harmless,
                 // because the exchange below checks the field again and the loop retries with the
-                // value it returns. Each pass of the loop needs two locals. This one carries the
-                // value CompareExchange returned, and the "0" local keeps the snapshot the new
-                // list was built from.
-                LN_Punto_ObtenerPARComprobantesRetencionCompletedEventHandler LN_Punto_ObtenerPARComprobantesRetencionCompleted = this.LN_Punto_ObtenerPARComprobantesRetencionCompletedHandler;
-                LN_Punto_ObtenerPARComprobantesRetencionCompletedEventHandler LN_Punto_ObtenerPARComprobantesRetencionCompleted0;
+                // value it returns. Each pass of the loop needs two locals. current carries the
+                // value CompareExchange returned, and snapshot keeps the list the new one was
+                // built from.
+                LN_Punto_ObtenerPARComprobantesRetencionCompletedEventHandler current = this.LN_Punto_ObtenerPARComprobantesRetencionCompletedHandler;
+                LN_Punto_ObtenerPARComprobantesRetencionCompletedEventHandler snapshot;
                 do {
                     // Take the snapshot that this attempt is built from. The loop condition
                     // compares against it to tell whether the exchange succeeded.
-                    LN_Punto_ObtenerPARComprobantesRetencionCompleted0 = LN_Punto_ObtenerPARComprobantesRetencionCompleted;
+                    snapshot = current;
                     // The handler is added with a compare-and-swap loop rather than a lock.
                     // Delegate.Combine never changes the delegate it is given. It builds a new
-                    // invocation list, so the snapshot taken into the "0" local stays fixed while
+                    // invocation list, so the list taken into snapshot stays fixed while
                     // the new list is built. CompareExchange stores the new list only if the field
                     // still holds that same snapshot, and it always returns whatever the field
                     // held just before the call. If another thread added or removed a handler in
                     // between, the returned value differs from the snapshot and the loop runs
                     // again from that fresher value. A plain read-combine-write would let one of
                     // two concurrent subscribers silently overwrite the other, losing a handler.
-                    LN_Punto_ObtenerPARComprobantesRetencionCompleted = System.Threading.Interlocked.CompareExchange(ref this.LN_Punto_ObtenerPARComprobantesRetencionCompletedHandler, ((LN_Punto_ObtenerPARComprobantesRetencionCompletedEventHandler)(System.Delegate.Combine(LN_Punto_ObtenerPARComprobantesRetencionCompleted0, value))), LN_Punto_ObtenerPARComprobantesRetencionCompleted0);
-                } while ((object)LN_Punto_ObtenerPARComprobantesRetencionCompleted != (object)LN_Punto_ObtenerPARComprobantesRetencionCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LN_Punto_ObtenerPARComprobantesRetencionCompletedHandler, ((LN_Punto_ObtenerPARComprobantesRetencionCompletedEventHandler)(System.Delegate.Combine(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
             // Unsubscribing a handler that was never added, or a null handler, changes nothing and
             // throws nothing. Both add and remove can run at the same time from different threads,
@@ -44,12 +44,12 @@ namespace ws_inventariopv.ws_pventa1 {
             remove {
                 // Same starting read as in add. A stale value only costs one extra pass of the
                 // loop.
-                LN_Punto_ObtenerPARComprobantesRetencionCompletedEventHandler LN_Punto_ObtenerPARComprobantesRetencionCompleted = this.LN_Punto_ObtenerPARComprobantesRetencionCompletedHandler;
-                LN_Punto_ObtenerPARComprobantesRetencionCompletedEventHandler LN_Punto_ObtenerPARComprobantesRetencionCompleted0;
+                LN_Punto_ObtenerPARComprobantesRetencionCompletedEventHandler current = this.LN_Punto_ObtenerPARComprobantesRetencionCompletedHandler;
+                LN_Punto_ObtenerPARComprobantesRetencionCompletedEventHandler snapshot;
                 do {
                     // Snapshot for this removal attempt. If another thread changes the field
                     // before the exchange, this attempt is discarded and redone.
-                    LN_Punto_ObtenerPARComprobantesRetencionCompleted0 = LN_Punto_ObtenerPARComprobantesRetencionCompleted;
+                    snapshot = current;
                     // Removal mirrors the add loop, with Delegate.Remove in place of Combine.
                     // Remove drops the last occurrence of value's invocation list. If value was
                     // added twice, one unsubscribe leaves one copy still attached. If value is not
@@ -57,8 +57,8 @@ namespace ws_inventariopv.ws_pventa1 {
                     // then writes back the identical reference, the comparison below matches, and
                     // the loop ends after one pass without error. Removing the only handler yields
                     // null, leaving the event with no subscribers.
-                    LN_Punto_ObtenerPARComprobantesRetencionCompleted = System.Threading.Interlocked.CompareExchange(ref this.LN_Punto_ObtenerPARComprobantesRetencionCompletedHandler, ((LN_Punto_ObtenerPARComprobantesRetencionCompletedEventHandler)(System.Delegate.Remove(LN_Punto_ObtenerPARComprobantesRetencionCompleted0, value))), LN_Punto_ObtenerPARComprobantesRetencionCompleted0);
-                } while ((object)LN_Punto_ObtenerPARComprobantesRetencionCompleted != (object)LN_Punto_ObtenerPARComprobantesRetencionCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LN_Punto_ObtenerPARComprobantesRetencionCompletedHandler, ((LN_Punto_ObtenerPARComprobantesRetencionCompletedEventHandler)(System.Delegate.Remove(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
         }
         
@@ -69,27 +69,27 @@ namespace ws_inventariopv.ws_pventa1 {
             // store it.
             add {
                 // The initial read may be stale. The exchange corrects it on the next pass.
-                LN_ReimprimirFacturas_ObtenerEstrMedicacionFrecuenteCompletedEventHandler LN_ReimprimirFacturas_ObtenerEstrMedicacionFrecuenteCompleted = this.LN_ReimprimirFacturas_ObtenerEstrMedicacionFrecuenteCompletedHandler;
-                LN_ReimprimirFacturas_ObtenerEstrMedicacionFrecuenteCompletedEventHandler LN_ReimprimirFacturas_ObtenerEstrMedicacionFrecuenteCompleted0;
+                LN_ReimprimirFacturas_ObtenerEstrMedicacionFrecuenteCompletedEventHandler current = this.LN_ReimprimirFacturas_ObtenerEstrMedicacionFrecuenteCompletedHandler;
+                LN_ReimprimirFacturas_ObtenerEstrMedicacionFrecuenteCompletedEventHandler snapshot;
                 do {
-                    LN_ReimprimirFacturas_ObtenerEstrMedicacionFrecuenteCompleted0 = LN_ReimprimirFacturas_ObtenerEstrMedicacionFrecuenteCompleted;
+                    snapshot = current;
                     // The exchange stores the new list only if no other thread changed the field
                     // since the snapshot. Otherwise the loop retries with the returned value, so
                     // no concurrent subscriber is lost.
-                    LN_ReimprimirFacturas_ObtenerEstrMedicacionFrecuenteCompleted = System.Threading.Interlocked.CompareExchange(ref this.LN_ReimprimirFacturas_ObtenerEstrMedicacionFrecuenteCompletedHandler, ((LN_ReimprimirFacturas_ObtenerEstrMedicacionFrecuenteCompletedEventHandler)(System.Delegate.Combine(LN_ReimprimirFacturas_ObtenerEstrMedicacionFrecuenteCompleted0, value))), LN_ReimprimirFacturas_ObtenerEstrMedicacionFrecuenteCompleted0);
-                } while ((object)LN_ReimprimirFacturas_ObtenerEstrMedicacionFrecuenteCompleted != (object)LN_ReimprimirFacturas_ObtenerEstrMedicacionFrecuenteCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LN_ReimprimirFacturas_ObtenerEstrMedicacionFrecuenteCompletedHandler, ((LN_ReimprimirFacturas_ObtenerEstrMedicacionFrecuenteCompletedEventHandler)(System.Delegate.Combine(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
             // Removing a handler that is not attached returns the same list, and the loop ends
             // after one pass.
             remove {
-                LN_ReimprimirFacturas_ObtenerEstrMedicacionFrecuenteCompletedEventHandler LN_ReimprimirFacturas_ObtenerEstrMedicacionFrecuenteCompleted = this.LN_ReimprimirFacturas_ObtenerEstrMedicacionFrecuenteCompletedHandler;
-                LN_ReimprimirFacturas_ObtenerEstrMedicacionFrecuenteCompletedEventHandler LN_ReimprimirFacturas_ObtenerEstrMedicacionFrecuenteCompleted0;
+                LN_ReimprimirFacturas_ObtenerEstrMedicacionFrecuenteCompletedEventHandler current = this.LN_ReimprimirFacturas_ObtenerEstrMedicacionFrecuenteCompletedHandler;
+                LN_ReimprimirFacturas_ObtenerEstrMedicacionFrecuenteCompletedEventHandler snapshot;
                 do {
-                    LN_ReimprimirFacturas_ObtenerEstrMedicacionFrecuenteCompleted0 = LN_ReimprimirFacturas_ObtenerEstrMedicacionFrecuenteCompleted;
+                    snapshot = current;
                     // One occurrence is removed per call. When the last handler goes, the field
                     // becomes null.
-                    LN_ReimprimirFacturas_ObtenerEstrMedicacionFrecuenteCompleted = System.Threading.Interlocked.CompareExchange(ref this.LN_ReimprimirFacturas_ObtenerEstrMedicacionFrecuenteCompletedHandler, ((LN_ReimprimirFacturas_ObtenerEstrMedicacionFrecuenteCompletedEventHandler)(System.Delegate.Remove(LN_ReimprimirFacturas_ObtenerEstrMedicacionFrecuenteCompleted0, value))), LN_ReimprimirFacturas_ObtenerEstrMedicacionFrecuenteCompleted0);
-                } while ((object)LN_ReimprimirFacturas_ObtenerEstrMedicacionFrecuenteCompleted != (object)LN_ReimprimirFacturas_ObtenerEstrMedicacionFrecuenteCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LN_ReimprimirFacturas_ObtenerEstrMedicacionFrecuenteCompletedHandler, ((LN_ReimprimirFacturas_ObtenerEstrMedicacionFrecuenteCompletedEventHandler)(System.Delegate.Remove(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
         }
         
@@ -98,24 +98,24 @@ namespace ws_inventariopv.ws_pventa1 {
             // Same compare-and-swap subscription pattern. Null or duplicate handlers behave as
             // described for the first event.
             add {
-                LN_ReimprimirFacturas_ObtenerEstrCabeceraFactCompletedEventHandler LN_ReimprimirFacturas_ObtenerEstrCabeceraFactCompleted = this.LN_ReimprimirFacturas_ObtenerEstrCabeceraFactCompletedHandler;
-                LN_ReimprimirFacturas_ObtenerEstrCabeceraFactCompletedEventHandler LN_ReimprimirFacturas_ObtenerEstrCabeceraFactCompleted0;
+                LN_ReimprimirFacturas_ObtenerEstrCabeceraFactCompletedEventHandler current = this.LN_ReimprimirFacturas_ObtenerEstrCabeceraFactCompletedHandler;
+                LN_ReimprimirFacturas_ObtenerEstrCabeceraFactCompletedEventHandler snapshot;
                 do {
-                    LN_ReimprimirFacturas_ObtenerEstrCabeceraFactCompleted0 = LN_ReimprimirFacturas_ObtenerEstrCabeceraFactCompleted;
+                    snapshot = current;
                     // The list is rebuilt from the snapshot and published only if the field still
                     // holds that snapshot.
-                    LN_ReimprimirFacturas_ObtenerEstrCabeceraFactCompleted = System.Threading.Interlocked.CompareExchange(ref this.LN_ReimprimirFacturas_ObtenerEstrCabeceraFactCompletedHandler, ((LN_ReimprimirFacturas_ObtenerEstrCabeceraFactCompletedEventHandler)(System.Delegate.Combine(LN_ReimprimirFacturas_ObtenerEstrCabeceraFactCompleted0, value))), LN_ReimprimirFacturas_ObtenerEstrCabeceraFactCompleted0);
-                } while ((object)LN_ReimprimirFacturas_ObtenerEstrCabeceraFactCompleted != (object)LN_ReimprimirFacturas_ObtenerEstrCabeceraFactCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LN_ReimprimirFacturas_ObtenerEstrCabeceraFactCompletedHandler, ((LN_ReimprimirFacturas_ObtenerEstrCabeceraFactCompletedEventHandler)(System.Delegate.Combine(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
             // The loop ends once the exchange returns the snapshot it was built from.
             remove {
-                LN_ReimprimirFacturas_ObtenerEstrCabeceraFactCompletedEventHandler LN_ReimprimirFacturas_ObtenerEstrCabeceraFactCompleted = this.LN_ReimprimirFacturas_ObtenerEstrCabeceraFactCompletedHandler;
-                LN_ReimprimirFacturas_ObtenerEstrCabeceraFactCompletedEventHandler LN_ReimprimirFacturas_ObtenerEstrCabeceraFactCompleted0;
+                LN_ReimprimirFacturas_ObtenerEstrCabeceraFactCompletedEventHandler current = this.LN_ReimprimirFacturas_ObtenerEstrCabeceraFactCompletedHandler;
+                LN_ReimprimirFacturas_ObtenerEstrCabeceraFactCompletedEventHandler snapshot;
                 do {
-                    LN_ReimprimirFacturas_ObtenerEstrCabeceraFactCompleted0 = LN_ReimprimirFacturas_ObtenerEstrCabeceraFactCompleted;
+                    snapshot = current;
                     // Remove never throws for an absent handler. It hands back the unchanged list.
-                    LN_ReimprimirFacturas_ObtenerEstrCabeceraFactCompleted = System.Threading.Interlocked.CompareExchange(ref this.LN_ReimprimirFacturas_ObtenerEstrCabeceraFactCompletedHandler, ((LN_ReimprimirFacturas_ObtenerEstrCabeceraFactCompletedEventHandler)(System.Delegate.Remove(LN_ReimprimirFacturas_ObtenerEstrCabeceraFactCompleted0, value))), LN_ReimprimirFacturas_ObtenerEstrCabeceraFactCompleted0);
-                } while ((object)LN_ReimprimirFacturas_ObtenerEstrCabeceraFactCompleted != (object)LN_ReimprimirFacturas_ObtenerEstrCabeceraFactCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LN_ReimprimirFacturas_ObtenerEstrCabeceraFactCompletedHandler, ((LN_ReimprimirFacturas_ObtenerEstrCabeceraFactCompletedEventHandler)(System.Delegate.Remove(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
         }
         
@@ -124,26 +124,26 @@ namespace ws_inventariopv.ws_pventa1 {
             // Add keeps every concurrent subscription, because a failed exchange rebuilds the list
             // from the newer value.
             add {
-                LN_ReimprimirFacturas_ObtenerEstrDetallesFactCompletedEventHandler LN_ReimprimirFacturas_ObtenerEstrDetallesFactCompleted = this.LN_ReimprimirFacturas_ObtenerEstrDetallesFactCompletedHandler;
-                LN_ReimprimirFacturas_ObtenerEstrDetallesFactCompletedEventHandler LN_ReimprimirFacturas_ObtenerEstrDetallesFactCompleted0;
+                LN_ReimprimirFacturas_ObtenerEstrDetallesFactCompletedEventHandler current = this.LN_ReimprimirFacturas_ObtenerEstrDetallesFactCompletedHandler;
+                LN_ReimprimirFacturas_ObtenerEstrDetallesFactCompletedEventHandler snapshot;
                 do {
-                    LN_ReimprimirFacturas_ObtenerEstrDetallesFactCompleted0 = LN_ReimprimirFacturas_ObtenerEstrDetallesFactCompleted;
+                    snapshot = current;
                     // The loop below compares references cast to object. Delegate's == operator
                     // compares the contents of invocation lists, while the exchange succeeds only
                     // on the exact same instance. Comparing references matches that rule.
-                    LN_ReimprimirFacturas_ObtenerEstrDetallesFactCompleted = System.Threading.Interlocked.CompareExchange(ref this.LN_ReimprimirFacturas_ObtenerEstrDetallesFactCompletedHandler, ((LN_ReimprimirFacturas_ObtenerEstrDetallesFactCompletedEventHandler)(System.Delegate.Combine(LN_ReimprimirFacturas_ObtenerEstrDetallesFactCompleted0, value))), LN_ReimprimirFacturas_ObtenerEstrDetallesFactCompleted0);
-                } while ((object)LN_ReimprimirFacturas_ObtenerEstrDetallesFactCompleted != (object)LN_ReimprimirFacturas_ObtenerEstrDetallesFactCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LN_ReimprimirFacturas_ObtenerEstrDetallesFactCompletedHandler, ((LN_ReimprimirFacturas_ObtenerEstrDetallesFactCompletedEventHandler)(System.Delegate.Combine(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
             // Same retry loop for unsubscribing.
             remove {
-                LN_ReimprimirFacturas_ObtenerEstrDetallesFactCompletedEventHandler LN_ReimprimirFacturas_ObtenerEstrDetallesFactCompleted = this.LN_ReimprimirFacturas_ObtenerEstrDetallesFactCompletedHandler;
-                LN_ReimprimirFacturas_ObtenerEstrDetallesFactCompletedEventHandler LN_ReimprimirFacturas_ObtenerEstrDetallesFactCompleted0;
+                LN_ReimprimirFacturas_ObtenerEstrDetallesFactCompletedEventHandler current = this.LN_ReimprimirFacturas_ObtenerEstrDetallesFactCompletedHandler;
+                LN_ReimprimirFacturas_ObtenerEstrDetallesFactCompletedEventHandler snapshot;
                 do {
-                    LN_ReimprimirFacturas_ObtenerEstrDetallesFactCompleted0 = LN_ReimprimirFacturas_ObtenerEstrDetallesFactCompleted;
+                    snapshot = current;
                     // An unsubscribe that races with a subscribe simply takes another pass, and
                     // neither change is dropped.
-                    LN_ReimprimirFacturas_ObtenerEstrDetallesFactCompleted = System.Threading.Interlocked.CompareExchange(ref this.LN_ReimprimirFacturas_ObtenerEstrDetallesFactCompletedHandler, ((LN_ReimprimirFacturas_ObtenerEstrDetallesFactCompletedEventHandler)(System.Delegate.Remove(LN_ReimprimirFacturas_ObtenerEstrDetallesFactCompleted0, value))), LN_ReimprimirFacturas_ObtenerEstrDetallesFactCompleted0);
-                } while ((object)LN_ReimprimirFacturas_ObtenerEstrDetallesFactCompleted != (object)LN_ReimprimirFacturas_ObtenerEstrDetallesFactCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LN_ReimprimirFacturas_ObtenerEstrDetallesFactCompletedHandler, ((LN_ReimprimirFacturas_ObtenerEstrDetallesFactCompletedEventHandler)(System.Delegate.Remove(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
         }
         
@@ -151,24 +151,24 @@ namespace ws_inventariopv.ws_pventa1 {
         public event LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompletedEventHandler LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompleted {
             // Lock-free add. A null value leaves the field as it was.
             add {
-                LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompletedEventHandler LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompleted = this.LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompletedHandler;
-                LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompletedEventHandler LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompleted0;
+                LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompletedEventHandler current = this.LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompletedHandler;
+                LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompletedEventHandler snapshot;
                 do {
-                    LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompleted0 = LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompleted;
+                    snapshot = current;
                     // The exchange fails and the loop repeats whenever another thread published a
                     // different list first.
-                    LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompleted = System.Threading.Interlocked.CompareExchange(ref this.LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompletedHandler, ((LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompletedEventHandler)(System.Delegate.Combine(LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompleted0, value))), LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompleted0);
-                } while ((object)LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompleted != (object)LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompletedHandler, ((LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompletedEventHandler)(System.Delegate.Combine(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
             // Lock-free remove. It is a no-op for a handler that is not attached.
             remove {
-                LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompletedEventHandler LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompleted = this.LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompletedHandler;
-                LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompletedEventHandler LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompleted0;
+                LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompletedEventHandler current = this.LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompletedHandler;
+                LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompletedEventHandler snapshot;
                 do {
-                    LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompleted0 = LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompleted;
+                    snapshot = current;
                     // The last occurrence of value is dropped. Earlier duplicates stay subscribed.
-                    LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompleted = System.Threading.Interlocked.CompareExchange(ref this.LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompletedHandler, ((LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompletedEventHandler)(System.Delegate.Remove(LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompleted0, value))), LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompleted0);
-                } while ((object)LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompleted != (object)LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompletedHandler, ((LN_ReimprimirFacturas_ObtenerEstrFormaPagoCompletedEventHandler)(System.Delegate.Remove(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
         }
         
@@ -177,25 +177,25 @@ namespace ws_inventariopv.ws_pventa1 {
             // Same subscription pattern. Each event has its own field, so changes here never
             // contend with other events.
             add {
-                LN_ReimprimirFacturas_ObtenerEstrDescuentosCompletedEventHandler LN_ReimprimirFacturas_ObtenerEstrDescuentosCompleted = this.LN_ReimprimirFacturas_ObtenerEstrDescuentosCompletedHandler;
-                LN_ReimprimirFacturas_ObtenerEstrDescuentosCompletedEventHandler LN_ReimprimirFacturas_ObtenerEstrDescuentosCompleted0;
+                LN_ReimprimirFacturas_ObtenerEstrDescuentosCompletedEventHandler current = this.LN_ReimprimirFacturas_ObtenerEstrDescuentosCompletedHandler;
+                LN_ReimprimirFacturas_ObtenerEstrDescuentosCompletedEventHandler snapshot;
                 do {
-                    LN_ReimprimirFacturas_ObtenerEstrDescuentosCompleted0 = LN_ReimprimirFacturas_ObtenerEstrDescuentosCompleted;
+                    snapshot = current;
                     // Combine builds a new list and leaves the snapshot untouched. That is why the
                     // snapshot can be compared by reference after the exchange.
-                    LN_ReimprimirFacturas_ObtenerEstrDescuentosCompleted = System.Threading.Interlocked.CompareExchange(ref this.LN_ReimprimirFacturas_ObtenerEstrDescuentosCompletedHandler, ((LN_ReimprimirFacturas_ObtenerEstrDescuentosCompletedEventHandler)(System.Delegate.Combine(LN_ReimprimirFacturas_ObtenerEstrDescuentosCompleted0, value))), LN_ReimprimirFacturas_ObtenerEstrDescuentosCompleted0);
-                } while ((object)LN_ReimprimirFacturas_ObtenerEstrDescuentosCompleted != (object)LN_ReimprimirFacturas_ObtenerEstrDescuentosCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LN_ReimprimirFacturas_ObtenerEstrDescuentosCompletedHandler, ((LN_ReimprimirFacturas_ObtenerEstrDescuentosCompletedEventHandler)(System.Delegate.Combine(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
             // Removal retries until it applies to the current list.
             remove {
-                LN_ReimprimirFacturas_ObtenerEstrDescuentosCompletedEventHandler LN_ReimprimirFacturas_ObtenerEstrDescuentosCompleted = this.LN_ReimprimirFacturas_ObtenerEstrDescuentosCompletedHandler;
-                LN_ReimprimirFacturas_ObtenerEstrDescuentosCompletedEventHandler LN_ReimprimirFacturas_ObtenerEstrDescuentosCompleted0;
+                LN_ReimprimirFacturas_ObtenerEstrDescuentosCompletedEventHandler current = this.LN_ReimprimirFacturas_ObtenerEstrDescuentosCompletedHandler;
+                LN_ReimprimirFacturas_ObtenerEstrDescuentosCompletedEventHandler snapshot;
                 do {
-                    LN_ReimprimirFacturas_ObtenerEstrDescuentosCompleted0 = LN_ReimprimirFacturas_ObtenerEstrDescuentosCompleted;
+                    snapshot = current;
                     // Removing the sole handler stores null, and the event then has no
                     // subscribers.
-                    LN_ReimprimirFacturas_ObtenerEstrDescuentosCompleted = System.Threading.Interlocked.CompareExchange(ref this.LN_ReimprimirFacturas_ObtenerEstrDescuentosCompletedHandler, ((LN_ReimprimirFacturas_ObtenerEstrDescuentosCompletedEventHandler)(System.Delegate.Remove(LN_ReimprimirFacturas_ObtenerEstrDescuentosCompleted0, value))), LN_ReimprimirFacturas_ObtenerEstrDescuentosCompleted0);
-                } while ((object)LN_ReimprimirFacturas_ObtenerEstrDescuentosCompleted != (object)LN_ReimprimirFacturas_ObtenerEstrDescuentosCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LN_ReimprimirFacturas_ObtenerEstrDescuentosCompletedHandler, ((LN_ReimprimirFacturas_ObtenerEstrDescuentosCompletedEventHandler)(System.Delegate.Remove(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
         }
         
@@ -203,24 +203,24 @@ namespace ws_inventariopv.ws_pventa1 {
         public event LN_ReimprimirFacturas_ObtenerEstrPorFechasCompletedEventHandler LN_ReimprimirFacturas_ObtenerEstrPorFechasCompleted {
             // Same lock-free add.
             add {
-                LN_ReimprimirFacturas_ObtenerEstrPorFechasCompletedEventHandler LN_ReimprimirFacturas_ObtenerEstrPorFechasCompleted = this.LN_ReimprimirFacturas_ObtenerEstrPorFechasCompletedHandler;
-                LN_ReimprimirFacturas_ObtenerEstrPorFechasCompletedEventHandler LN_ReimprimirFacturas_ObtenerEstrPorFechasCompleted0;
+                LN_ReimprimirFacturas_ObtenerEstrPorFechasCompletedEventHandler current = this.LN_ReimprimirFacturas_ObtenerEstrPorFechasCompletedHandler;
+                LN_ReimprimirFacturas_ObtenerEstrPorFechasCompletedEventHandler snapshot;
                 do {
-                    LN_ReimprimirFacturas_ObtenerEstrPorFechasCompleted0 = LN_ReimprimirFacturas_ObtenerEstrPorFechasCompleted;
+                    snapshot = current;
                     // The value is published only if the field still equals the snapshot.
                     // Otherwise the loop retries.
-                    LN_ReimprimirFacturas_ObtenerEstrPorFechasCompleted = System.Threading.Interlocked.CompareExchange(ref this.LN_ReimprimirFacturas_ObtenerEstrPorFechasCompletedHandler, ((LN_ReimprimirFacturas_ObtenerEstrPorFechasCompletedEventHandler)(System.Delegate.Combine(LN_ReimprimirFacturas_ObtenerEstrPorFechasCompleted0, value))), LN_ReimprimirFacturas_ObtenerEstrPorFechasCompleted0);
-                } while ((object)LN_ReimprimirFacturas_ObtenerEstrPorFechasCompleted != (object)LN_ReimprimirFacturas_ObtenerEstrPorFechasCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LN_ReimprimirFacturas_ObtenerEstrPorFechasCompletedHandler, ((LN_ReimprimirFacturas_ObtenerEstrPorFechasCompletedEventHandler)(System.Delegate.Combine(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
             // Same lock-free remove.
             remove {
-                LN_ReimprimirFacturas_ObtenerEstrPorFechasCompletedEventHandler LN_ReimprimirFacturas_ObtenerEstrPorFechasCompleted = this.LN_ReimprimirFacturas_ObtenerEstrPorFechasCompletedHandler;
-                LN_ReimprimirFacturas_ObtenerEstrPorFechasCompletedEventHandler LN_ReimprimirFacturas_ObtenerEstrPorFechasCompleted0;
+                LN_ReimprimirFacturas_ObtenerEstrPorFechasCompletedEventHandler current = this.LN_ReimprimirFacturas_ObtenerEstrPorFechasCompletedHandler;
+                LN_ReimprimirFacturas_ObtenerEstrPorFechasCompletedEventHandler snapshot;
                 do {
-                    LN_ReimprimirFacturas_ObtenerEstrPorFechasCompleted0 = LN_ReimprimirFacturas_ObtenerEstrPorFechasCompleted;
+                    snapshot = current;
                     // Removing an absent handler returns the same list, so one pass suffices.
-                    LN_ReimprimirFacturas_ObtenerEstrPorFechasCompleted = System.Threading.Interlocked.CompareExchange(ref this.LN_ReimprimirFacturas_ObtenerEstrPorFechasCompletedHandler, ((LN_ReimprimirFacturas_ObtenerEstrPorFechasCompletedEventHandler)(System.Delegate.Remove(LN_ReimprimirFacturas_ObtenerEstrPorFechasCompleted0, value))), LN_ReimprimirFacturas_ObtenerEstrPorFechasCompleted0);
-                } while ((object)LN_ReimprimirFacturas_ObtenerEstrPorFechasCompleted != (object)LN_ReimprimirFacturas_ObtenerEstrPorFechasCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LN_ReimprimirFacturas_ObtenerEstrPorFechasCompletedHandler, ((LN_ReimprimirFacturas_ObtenerEstrPorFechasCompletedEventHandler)(System.Delegate.Remove(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
         }
         
@@ -228,23 +228,23 @@ namespace ws_inventariopv.ws_pventa1 {
         public event LN_Seguridad_ObtenerDatosOficinaCompletedEventHandler LN_Seguridad_ObtenerDatosOficinaCompleted {
             // Same lock-free add.
             add {
-                LN_Seguridad_ObtenerDatosOficinaCompletedEventHandler LN_Seguridad_ObtenerDatosOficinaCompleted = this.LN_Seguridad_ObtenerDatosOficinaCompletedHandler;
-                LN_Seguridad_ObtenerDatosOficinaCompletedEventHandler LN_Seguridad_ObtenerDatosOficinaCompleted0;
+                LN_Seguridad_ObtenerDatosOficinaCompletedEventHandler current = this.LN_Seguridad_ObtenerDatosOficinaCompletedHandler;
+                LN_Seguridad_ObtenerDatosOficinaCompletedEventHandler snapshot;
                 do {
-                    LN_Seguridad_ObtenerDatosOficinaCompleted0 = LN_Seguridad_ObtenerDatosOficinaCompleted;
+                    snapshot = current;
                     // The exchange retries on contention, so no subscriber is lost.
-                    LN_Seguridad_ObtenerDatosOficinaCompleted = System.Threading.Interlocked.CompareExchange(ref this.LN_Seguridad_ObtenerDatosOficinaCompletedHandler, ((LN_Seguridad_ObtenerDatosOficinaCompletedEventHandler)(System.Delegate.Combine(LN_Seguridad_ObtenerDatosOficinaCompleted0, value))), LN_Seguridad_ObtenerDatosOficinaCompleted0);
-                } while ((object)LN_Seguridad_ObtenerDatosOficinaCompleted != (object)LN_Seguridad_ObtenerDatosOficinaCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LN_Seguridad_ObtenerDatosOficinaCompletedHandler, ((LN_Seguridad_ObtenerDatosOficinaCompletedEventHandler)(System.Delegate.Combine(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
             // Same lock-free remove.
             remove {
-                LN_Seguridad_ObtenerDatosOficinaCompletedEventHandler LN_Seguridad_ObtenerDatosOficinaCompleted = this.LN_Seguridad_ObtenerDatosOficinaCompletedHandler;
-                LN_Seguridad_ObtenerDatosOficinaCompletedEventHandler LN_Seguridad_ObtenerDatosOficinaCompleted0;
+                LN_Seguridad_ObtenerDatosOficinaCompletedEventHandler current = this.LN_Seguridad_ObtenerDatosOficinaCompletedHandler;
+                LN_Seguridad_ObtenerDatosOficinaCompletedEventHandler snapshot;
                 do {
-                    LN_Seguridad_ObtenerDatosOficinaCompleted0 = LN_Seguridad_ObtenerDatosOficinaCompleted;
+                    snapshot = current;
                     // One occurrence is removed per call.
-                    LN_Seguridad_ObtenerDatosOficinaCompleted = System.Threading.Interlocked.CompareExchange(ref this.LN_Seguridad_ObtenerDatosOficinaCompletedHandler, ((LN_Seguridad_ObtenerDatosOficinaCompletedEventHandler)(System.Delegate.Remove(LN_Seguridad_ObtenerDatosOficinaCompleted0, value))), LN_Seguridad_ObtenerDatosOficinaCompleted0);
-                } while ((object)LN_Seguridad_ObtenerDatosOficinaCompleted != (object)LN_Seguridad_ObtenerDatosOficinaCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LN_Seguridad_ObtenerDatosOficinaCompletedHandler, ((LN_Seguridad_ObtenerDatosOficinaCompletedEventHandler)(System.Delegate.Remove(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
         }
         
@@ -252,23 +252,23 @@ namespace ws_inventariopv.ws_pventa1 {
         public event LN_Seguridad_ObtenerDatosCompaniaCompletedEventHandler LN_Seguridad_ObtenerDatosCompaniaCompleted {
             // Same lock-free add.
             add {
-                LN_Seguridad_ObtenerDatosCompaniaCompletedEventHandler LN_Seguridad_ObtenerDatosCompaniaCompleted = this.LN_Seguridad_ObtenerDatosCompaniaCompletedHandler;
-                LN_Seguridad_ObtenerDatosCompaniaCompletedEventHandler LN_Seguridad_ObtenerDatosCompaniaCompleted0;
+                LN_Seguridad_ObtenerDatosCompaniaCompletedEventHandler current = this.LN_Seguridad_ObtenerDatosCompaniaCompletedHandler;
+                LN_Seguridad_ObtenerDatosCompaniaCompletedEventHandler snapshot;
                 do {
-                    LN_Seguridad_ObtenerDatosCompaniaCompleted0 = LN_Seguridad_ObtenerDatosCompaniaCompleted;
+                    snapshot = current;
                     // The exchange retries on contention.
-                    LN_Seguridad_ObtenerDatosCompaniaCompleted = System.Threading.Interlocked.CompareExchange(ref this.LN_Seguridad_ObtenerDatosCompaniaCompletedHandler, ((LN_Seguridad_ObtenerDatosCompaniaCompletedEventHandler)(System.Delegate.Combine(LN_Seguridad_ObtenerDatosCompaniaCompleted0, value))), LN_Seguridad_ObtenerDatosCompaniaCompleted0);
-                } while ((object)LN_Seguridad_ObtenerDatosCompaniaCompleted != (object)LN_Seguridad_ObtenerDatosCompaniaCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LN_Seguridad_ObtenerDatosCompaniaCompletedHandler, ((LN_Seguridad_ObtenerDatosCompaniaCompletedEventHandler)(System.Delegate.Combine(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
             // Same lock-free remove.
             remove {
-                LN_Seguridad_ObtenerDatosCompaniaCompletedEventHandler LN_Seguridad_ObtenerDatosCompaniaCompleted = this.LN_Seguridad_ObtenerDatosCompaniaCompletedHandler;
-                LN_Seguridad_ObtenerDatosCompaniaCompletedEventHandler LN_Seguridad_ObtenerDatosCompaniaCompleted0;
+                LN_Seguridad_ObtenerDatosCompaniaCompletedEventHandler current = this.LN_Seguridad_ObtenerDatosCompaniaCompletedHandler;
+                LN_Seguridad_ObtenerDatosCompaniaCompletedEventHandler snapshot;
                 do {
-                    LN_Seguridad_ObtenerDatosCompaniaCompleted0 = LN_Seguridad_ObtenerDatosCompaniaCompleted;
+                    snapshot = current;
                     // An absent handler leaves the list unchanged.
-                    LN_Seguridad_ObtenerDatosCompaniaCompleted = System.Threading.Interlocked.CompareExchange(ref this.LN_Seguridad_ObtenerDatosCompaniaCompletedHandler, ((LN_Seguridad_ObtenerDatosCompaniaCompletedEventHandler)(System.Delegate.Remove(LN_Seguridad_ObtenerDatosCompaniaCompleted0, value))), LN_Seguridad_ObtenerDatosCompaniaCompleted0);
-                } while ((object)LN_Seguridad_ObtenerDatosCompaniaCompleted != (object)LN_Seguridad_ObtenerDatosCompaniaCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LN_Seguridad_ObtenerDatosCompaniaCompletedHandler, ((LN_Seguridad_ObtenerDatosCompaniaCompletedEventHandler)(System.Delegate.Remove(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
         }
         
@@ -276,23 +276,23 @@ namespace ws_inventariopv.ws_pventa1 {
         public event LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompletedEventHandler LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompleted {
             // Same lock-free add.
             add {
-                LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompletedEventHandler LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompleted = this.LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompletedHandler;
-                LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompletedEventHandler LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompleted0;
+                LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompletedEventHandler current = this.LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompletedHandler;
+                LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompletedEventHandler snapshot;
                 do {
-                    LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompleted0 = LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompleted;
+                    snapshot = current;
                     // The exchange retries on contention.
-                    LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompleted = System.Threading.Interlocked.CompareExchange(ref this.LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompletedHandler, ((LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompletedEventHandler)(System.Delegate.Combine(LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompleted0, value))), LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompleted0);
-                } while ((object)LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompleted != (object)LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompletedHandler, ((LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompletedEventHandler)(System.Delegate.Combine(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
             // Same lock-free remove.
             remove {
-                LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompletedEventHandler LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompleted = this.LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompletedHandler;
-                LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompletedEventHandler LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompleted0;
+                LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompletedEventHandler current = this.LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompletedHandler;
+                LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompletedEventHandler snapshot;
                 do {
-                    LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompleted0 = LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompleted;
+                    snapshot = current;
                     // Removing the last handler leaves null.
-                    LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompleted = System.Threading.Interlocked.CompareExchange(ref this.LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompletedHandler, ((LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompletedEventHandler)(System.Delegate.Remove(LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompleted0, value))), LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompleted0);
-                } while ((object)LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompleted != (object)LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompletedHandler, ((LN_Seguridad_DatosBDD_LOGIN_PASSWORDCompletedEventHandler)(System.Delegate.Remove(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
         }
         
@@ -300,23 +300,23 @@ namespace ws_inventariopv.ws_pventa1 {
         public event LN_Seguridad_ObtenerSucursalesCompletedEventHandler LN_Seguridad_ObtenerSucursalesCompleted {
             // Same lock-free add.
             add {
-                LN_Seguridad_ObtenerSucursalesCompletedEventHandler LN_Seguridad_ObtenerSucursalesCompleted = this.LN_Seguridad_ObtenerSucursalesCompletedHandler;
-                LN_Seguridad_ObtenerSucursalesCompletedEventHandler LN_Seguridad_ObtenerSucursalesCompleted0;
+                LN_Seguridad_ObtenerSucursalesCompletedEventHandler current = this.LN_Seguridad_ObtenerSucursalesCompletedHandler;
+                LN_Seguridad_ObtenerSucursalesCompletedEventHandler snapshot;
                 do {
-                    LN_Seguridad_ObtenerSucursalesCompleted0 = LN_Seguridad_ObtenerSucursalesCompleted;
+                    snapshot = current;
                     // The exchange retries on contention.
-                    LN_Seguridad_ObtenerSucursalesCompleted = System.Threading.Interlocked.CompareExchange(ref this.LN_Seguridad_ObtenerSucursalesCompletedHandler, ((LN_Seguridad_ObtenerSucursalesCompletedEventHandler)(System.Delegate.Combine(LN_Seguridad_ObtenerSucursalesCompleted0, value))), LN_Seguridad_ObtenerSucursalesCompleted0);
-                } while ((object)LN_Seguridad_ObtenerSucursalesCompleted != (object)LN_Seguridad_ObtenerSucursalesCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LN_Seguridad_ObtenerSucursalesCompletedHandler, ((LN_Seguridad_ObtenerSucursalesCompletedEventHandler)(System.Delegate.Combine(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
             // Same lock-free remove.
             remove {
-                LN_Seguridad_ObtenerSucursalesCompletedEventHandler LN_Seguridad_ObtenerSucursalesCompleted = this.LN_Seguridad_ObtenerSucursalesCompletedHandler;
-                LN_Seguridad_ObtenerSucursalesCompletedEventHandler LN_Seguridad_ObtenerSucursalesCompleted0;
+                LN_Seguridad_ObtenerSucursalesCompletedEventHandler current = this.LN_Seguridad_ObtenerSucursalesCompletedHandler;
+                LN_Seguridad_ObtenerSucursalesCompletedEventHandler snapshot;
                 do {
-                    LN_Seguridad_ObtenerSucursalesCompleted0 = LN_Seguridad_ObtenerSucursalesCompleted;
+                    snapshot = current;
                     // One occurrence is removed per call.
-                    LN_Seguridad_ObtenerSucursalesCompleted = System.Threading.Interlocked.CompareExchange(ref this.LN_Seguridad_ObtenerSucursalesCompletedHandler, ((LN_Seguridad_ObtenerSucursalesCompletedEventHandler)(System.Delegate.Remove(LN_Seguridad_ObtenerSucursalesCompleted0, value))), LN_Seguridad_ObtenerSucursalesCompleted0);
-                } while ((object)LN_Seguridad_ObtenerSucursalesCompleted != (object)LN_Seguridad_ObtenerSucursalesCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LN_Seguridad_ObtenerSucursalesCompletedHandler, ((LN_Seguridad_ObtenerSucursalesCompletedEventHandler)(System.Delegate.Remove(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
         }
         
@@ -324,23 +324,23 @@ namespace ws_inventariopv.ws_pventa1 {
         public event LN_Seguridad_ObtenerOficinasCompletedEventHandler LN_Seguridad_ObtenerOficinasCompleted {
             // Same lock-free add.
             add {
-                LN_Seguridad_ObtenerOficinasCompletedEventHandler LN_Seguridad_ObtenerOficinasCompleted = this.LN_Seguridad_ObtenerOficinasCompletedHandler;
-                LN_Seguridad_ObtenerOficinasCompletedEventHandler LN_Seguridad_ObtenerOficinasCompleted0;
+                LN_Seguridad_ObtenerOficinasCompletedEventHandler current = this.LN_Seguridad_ObtenerOficinasCompletedHandler;
+                LN_Seguridad_ObtenerOficinasCompletedEventHandler snapshot;
                 do {
-                    LN_Seguridad_ObtenerOficinasCompleted0 = LN_Seguridad_ObtenerOficinasCompleted;
+                    snapshot = current;
                     // The exchange retries on contention.
-                    LN_Seguridad_ObtenerOficinasCompleted = System.Threading.Interlocked.CompareExchange(ref this.LN_Seguridad_ObtenerOficinasCompletedHandler, ((LN_Seguridad_ObtenerOficinasCompletedEventHandler)(System.Delegate.Combine(LN_Seguridad_ObtenerOficinasCompleted0, value))), LN_Seguridad_ObtenerOficinasCompleted0);
-                } while ((object)LN_Seguridad_ObtenerOficinasCompleted != (object)LN_Seguridad_ObtenerOficinasCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LN_Seguridad_ObtenerOficinasCompletedHandler, ((LN_Seguridad_ObtenerOficinasCompletedEventHandler)(System.Delegate.Combine(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
             // Same lock-free remove.
             remove {
-                LN_Seguridad_ObtenerOficinasCompletedEventHandler LN_Seguridad_ObtenerOficinasCompleted = this.LN_Seguridad_ObtenerOficinasCompletedHandler;
-                LN_Seguridad_ObtenerOficinasCompletedEventHandler LN_Seguridad_ObtenerOficinasCompleted0;
+                LN_Seguridad_ObtenerOficinasCompletedEventHandler current = this.LN_Seguridad_ObtenerOficinasCompletedHandler;
+                LN_Seguridad_ObtenerOficinasCompletedEventHandler snapshot;
                 do {
-                    LN_Seguridad_ObtenerOficinasCompleted0 = LN_Seguridad_ObtenerOficinasCompleted;
+                    snapshot = current;
                     // An absent handler leaves the list unchanged.
-                    LN_Seguridad_ObtenerOficinasCompleted = System.Threading.Interlocked.CompareExchange(ref this.LN_Seguridad_ObtenerOficinasCompletedHandler, ((LN_Seguridad_ObtenerOficinasCompletedEventHandler)(System.Delegate.Remove(LN_Seguridad_ObtenerOficinasCompleted0, value))), LN_Seguridad_ObtenerOficinasCompleted0);
-                } while ((object)LN_Seguridad_ObtenerOficinasCompleted != (object)LN_Seguridad_ObtenerOficinasCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LN_Seguridad_ObtenerOficinasCompletedHandler, ((LN_Seguridad_ObtenerOficinasCompletedEventHandler)(System.Delegate.Remove(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
         }
         
@@ -348,23 +348,23 @@ namespace ws_inventariopv.ws_pventa1 {
         public event LN_Seguridad_ObtenerAccesosCompletedEventHandler LN_Seguridad_ObtenerAccesosCompleted {
             // Same lock-free add.
             add {
-                LN_Seguridad_ObtenerAccesosCompletedEventHandler LN_Seguridad_ObtenerAccesosCompleted = this.LN_Seguridad_ObtenerAccesosCompletedHandler;
-                LN_Seguridad_ObtenerAccesosCompletedEventHandler LN_Seguridad_ObtenerAccesosCompleted0;
+                LN_Seguridad_ObtenerAccesosCompletedEventHandler current = this.LN_Seguridad_ObtenerAccesosCompletedHandler;
+                LN_Seguridad_ObtenerAccesosCompletedEventHandler snapshot;
                 do {
-                    LN_Seguridad_ObtenerAccesosCompleted0 = LN_Seguridad_ObtenerAccesosCompleted;
+                    snapshot = current;
                     // The exchange retries on contention.
-                    LN_Seguridad_ObtenerAccesosCompleted = System.Threading.Interlocked.CompareExchange(ref this.LN_Seguridad_ObtenerAccesosCompletedHandler, ((LN_Seguridad_ObtenerAccesosCompletedEventHandler)(System.Delegate.Combine(LN_Seguridad_ObtenerAccesosCompleted0, value))), LN_Seguridad_ObtenerAccesosCompleted0);
-                } while ((object)LN_Seguridad_ObtenerAccesosCompleted != (object)LN_Seguridad_ObtenerAccesosCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LN_Seguridad_ObtenerAccesosCompletedHandler, ((LN_Seguridad_ObtenerAccesosCompletedEventHandler)(System.Delegate.Combine(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
             // Same lock-free remove.
             remove {
-                LN_Seguridad_ObtenerAccesosCompletedEventHandler LN_Seguridad_ObtenerAccesosCompleted = this.LN_Seguridad_ObtenerAccesosCompletedHandler;
-                LN_Seguridad_ObtenerAccesosCompletedEventHandler LN_Seguridad_ObtenerAccesosCompleted0;
+                LN_Seguridad_ObtenerAccesosCompletedEventHandler current = this.LN_Seguridad_ObtenerAccesosCompletedHandler;
+                LN_Seguridad_ObtenerAccesosCompletedEventHandler snapshot;
                 do {
-                    LN_Seguridad_ObtenerAccesosCompleted0 = LN_Seguridad_ObtenerAccesosCompleted;
+                    snapshot = current;
                     // One occurrence is removed per call.
-                    LN_Seguridad_ObtenerAccesosCompleted = System.Threading.Interlocked.CompareExchange(ref this.LN_Seguridad_ObtenerAccesosCompletedHandler, ((LN_Seguridad_ObtenerAccesosCompletedEventHandler)(System.Delegate.Remove(LN_Seguridad_ObtenerAccesosCompleted0, value))), LN_Seguridad_ObtenerAccesosCompleted0);
-                } while ((object)LN_Seguridad_ObtenerAccesosCompleted != (object)LN_Seguridad_ObtenerAccesosCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LN_Seguridad_ObtenerAccesosCompletedHandler, ((LN_Seguridad_ObtenerAccesosCompletedEventHandler)(System.Delegate.Remove(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
         }
         
@@ -372,23 +372,23 @@ namespace ws_inventariopv.ws_pventa1 {
         public event LN_Seguridad_EjecutarSQLCompletedEventHandler LN_Seguridad_EjecutarSQLCompleted {
             // Same lock-free add.
             add {
-                LN_Seguridad_EjecutarSQLCompletedEventHandler LN_Seguridad_EjecutarSQLCompleted = this.LN_Seguridad_EjecutarSQLCompletedHandler;
-                LN_Seguridad_EjecutarSQLCompletedEventHandler LN_Seguridad_EjecutarSQLCompleted0;
+                LN_Seguridad_EjecutarSQLCompletedEventHandler current = this.LN_Seguridad_EjecutarSQLCompletedHandler;
+                LN_Seguridad_EjecutarSQLCompletedEventHandler snapshot;
                 do {
-                    LN_Seguridad_EjecutarSQLCompleted0 = LN_Seguridad_EjecutarSQLCompleted;
+                    snapshot = current;
                     // The exchange retries on contention.
-                    LN_Seguridad_EjecutarSQLCompleted = System.Threading.Interlocked.CompareExchange(ref this.LN_Seguridad_EjecutarSQLCompletedHandler, ((LN_Seguridad_EjecutarSQLCompletedEventHandler)(System.Delegate.Combine(LN_Seguridad_EjecutarSQLCompleted0, value))), LN_Seguridad_EjecutarSQLCompleted0);
-                } while ((object)LN_Seguridad_EjecutarSQLCompleted != (object)LN_Seguridad_EjecutarSQLCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LN_Seguridad_EjecutarSQLCompletedHandler, ((LN_Seguridad_EjecutarSQLCompletedEventHandler)(System.Delegate.Combine(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
             // Same lock-free remove.
             remove {
-                LN_Seguridad_EjecutarSQLCompletedEventHandler LN_Seguridad_EjecutarSQLCompleted = this.LN_Seguridad_EjecutarSQLCompletedHandler;
-                LN_Seguridad_EjecutarSQLCompletedEventHandler LN_Seguridad_EjecutarSQLCompleted0;
+                LN_Seguridad_EjecutarSQLCompletedEventHandler current = this.LN_Seguridad_EjecutarSQLCompletedHandler;
+                LN_Seguridad_EjecutarSQLCompletedEventHandler snapshot;
                 do {
-                    LN_Seguridad_EjecutarSQLCompleted0 = LN_Seguridad_EjecutarSQLCompleted;
+                    snapshot = current;
                     // Removing the last handler leaves null.
-                    LN_Seguridad_EjecutarSQLCompleted = System.Threading.Interlocked.CompareExchange(ref this.LN_Seguridad_EjecutarSQLCompletedHandler, ((LN_Seguridad_EjecutarSQLCompletedEventHandler)(System.Delegate.Remove(LN_Seguridad_EjecutarSQLCompleted0, value))), LN_Seguridad_EjecutarSQLCompleted0);
-                } while ((object)LN_Seguridad_EjecutarSQLCompleted != (object)LN_Seguridad_EjecutarSQLCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LN_Seguridad_EjecutarSQLCompletedHandler, ((LN_Seguridad_EjecutarSQLCompletedEventHandler)(System.Delegate.Remove(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
         }
         
@@ -396,23 +396,23 @@ namespace ws_inventariopv.ws_pventa1 {
         public event MF_Saca_Promocion_PremiosCompletedEventHandler MF_Saca_Promocion_PremiosCompleted {
             // Same lock-free add.
             add {
-                MF_Saca_Promocion_PremiosCompletedEventHandler MF_Saca_Promocion_PremiosCompleted = this.MF_Saca_Promocion_PremiosCompletedHandler;
-                MF_Saca_Promocion_PremiosCompletedEventHandler MF_Saca_Promocion_PremiosCompleted0;
+                MF_Saca_Promocion_PremiosCompletedEventHandler current = this.MF_Saca_Promocion_PremiosCompletedHandler;
+                MF_Saca_Promocion_PremiosCompletedEventHandler snapshot;
                 do {
-                    MF_Saca_Promocion_PremiosCompleted0 = MF_Saca_Promocion_PremiosCompleted;
+                    snapshot = current;
                     // The exchange retries on contention.
-                    MF_Saca_Promocion_PremiosCompleted = System.Threading.Interlocked.CompareExchange(ref this.MF_Saca_Promocion_PremiosCompletedHandler, ((MF_Saca_Promocion_PremiosCompletedEventHandler)(System.Delegate.Combine(MF_Saca_Promocion_PremiosCompleted0, value))), MF_Saca_Promocion_PremiosCompleted0);
-                } while ((object)MF_Saca_Promocion_PremiosCompleted != (object)MF_Saca_Promocion_PremiosCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.MF_Saca_Promocion_PremiosCompletedHandler, ((MF_Saca_Promocion_PremiosCompletedEventHandler)(System.Delegate.Combine(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
             // Same lock-free remove.
             remove {
-                MF_Saca_Promocion_PremiosCompletedEventHandler MF_Saca_Promocion_PremiosCompleted = this.MF_Saca_Promocion_PremiosCompletedHandler;
-                MF_Saca_Promocion_PremiosCompletedEventHandler MF_Saca_Promocion_PremiosCompleted0;
+                MF_Saca_Promocion_PremiosCompletedEventHandler current = this.MF_Saca_Promocion_PremiosCompletedHandler;
+                MF_Saca_Promocion_PremiosCompletedEventHandler snapshot;
                 do {
-                    MF_Saca_Promocion_PremiosCompleted0 = MF_Saca_Promocion_PremiosCompleted;
+                    snapshot = current;
                     // One occurrence is removed per call.
-                    MF_Saca_Promocion_PremiosCompleted = System.Threading.Interlocked.CompareExchange(ref this.MF_Saca_Promocion_PremiosCompletedHandler, ((MF_Saca_Promocion_PremiosCompletedEventHandler)(System.Delegate.Remove(MF_Saca_Promocion_PremiosCompleted0, value))), MF_Saca_Promocion_PremiosCompleted0);
-                } while ((object)MF_Saca_Promocion_PremiosCompleted != (object)MF_Saca_Promocion_PremiosCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.MF_Saca_Promocion_PremiosCompletedHandler, ((MF_Saca_Promocion_PremiosCompletedEventHandler)(System.Delegate.Remove(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
         }
         
@@ -420,23 +420,23 @@ namespace ws_inventariopv.ws_pventa1 {
         public event MF_Buscar_ClientesCompletedEventHandler MF_Buscar_ClientesCompleted {
             // Same lock-free add.
             add {
-                MF_Buscar_ClientesCompletedEventHandler MF_Buscar_ClientesCompleted = this.MF_Buscar_ClientesCompletedHandler;
-                MF_Buscar_ClientesCompletedEventHandler MF_Buscar_ClientesCompleted0;
+                MF_Buscar_ClientesCompletedEventHandler current = this.MF_Buscar_ClientesCompletedHandler;
+                MF_Buscar_ClientesCompletedEventHandler snapshot;
                 do {
-                    MF_Buscar_ClientesCompleted0 = MF_Buscar_ClientesCompleted;
+                    snapshot = current;
                     // The exchange retries on contention.
-                    MF_Buscar_ClientesCompleted = System.Threading.Interlocked.CompareExchange(ref this.MF_Buscar_ClientesCompletedHandler, ((MF_Buscar_ClientesCompletedEventHandler)(System.Delegate.Combine(MF_Buscar_ClientesCompleted0, value))), MF_Buscar_ClientesCompleted0);
-                } while ((object)MF_Buscar_ClientesCompleted != (object)MF_Buscar_ClientesCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.MF_Buscar_ClientesCompletedHandler, ((MF_Buscar_ClientesCompletedEventHandler)(System.Delegate.Combine(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
             // Same lock-free remove.
             remove {
-                MF_Buscar_ClientesCompletedEventHandler MF_Buscar_ClientesCompleted = this.MF_Buscar_ClientesCompletedHandler;
-                MF_Buscar_ClientesCompletedEventHandler MF_Buscar_ClientesCompleted0;
+                MF_Buscar_ClientesCompletedEventHandler current = this.MF_Buscar_ClientesCompletedHandler;
+                MF_Buscar_ClientesCompletedEventHandler snapshot;
                 do {
-                    MF_Buscar_ClientesCompleted0 = MF_Buscar_ClientesCompleted;
+                    snapshot = current;
                     // An absent handler leaves the list unchanged.
-                    MF_Buscar_ClientesCompleted = System.Threading.Interlocked.CompareExchange(ref this.MF_Buscar_ClientesCompletedHandler, ((MF_Buscar_ClientesCompletedEventHandler)(System.Delegate.Remove(MF_Buscar_ClientesCompleted0, value))), MF_Buscar_ClientesCompleted0);
-                } while ((object)MF_Buscar_ClientesCompleted != (object)MF_Buscar_ClientesCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.MF_Buscar_ClientesCompletedHandler, ((MF_Buscar_ClientesCompletedEventHandler)(System.Delegate.Remove(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
         }
         
@@ -444,23 +444,23 @@ namespace ws_inventariopv.ws_pventa1 {
         public event MF_Buscar_ProductoCompletedEventHandler MF_Buscar_ProductoCompleted {
             // Same lock-free add.
             add {
-                MF_Buscar_ProductoCompletedEventHandler MF_Buscar_ProductoCompleted = this.MF_Buscar_ProductoCompletedHandler;
-                MF_Buscar_ProductoCompletedEventHandler MF_Buscar_ProductoCompleted0;
+                MF_Buscar_ProductoCompletedEventHandler current = this.MF_Buscar_ProductoCompletedHandler;
+                MF_Buscar_ProductoCompletedEventHandler snapshot;
                 do {
-                    MF_Buscar_ProductoCompleted0 = MF_Buscar_ProductoCompleted;
+                    snapshot = current;
                     // The exchange retries on contention.
-                    MF_Buscar_ProductoCompleted = System.Threading.Interlocked.CompareExchange(ref this.MF_Buscar_ProductoCompletedHandler, ((MF_Buscar_ProductoCompletedEventHandler)(System.Delegate.Combine(MF_Buscar_ProductoCompleted0, value))), MF_Buscar_ProductoCompleted0);
-                } while ((object)MF_Buscar_ProductoCompleted != (object)MF_Buscar_ProductoCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.MF_Buscar_ProductoCompletedHandler, ((MF_Buscar_ProductoCompletedEventHandler)(System.Delegate.Combine(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
             // Same lock-free remove.
             remove {
-                MF_Buscar_ProductoCompletedEventHandler MF_Buscar_ProductoCompleted = this.MF_Buscar_ProductoCompletedHandler;
-                MF_Buscar_ProductoCompletedEventHandler MF_Buscar_ProductoCompleted0;
+                MF_Buscar_ProductoCompletedEventHandler current = this.MF_Buscar_ProductoCompletedHandler;
+                MF_Buscar_ProductoCompletedEventHandler snapshot;
                 do {
-                    MF_Buscar_ProductoCompleted0 = MF_Buscar_ProductoCompleted;
+                    snapshot = current;
                     // One occurrence is removed per call.
-                    MF_Buscar_ProductoCompleted = System.Threading.Interlocked.CompareExchange(ref this.MF_Buscar_ProductoCompletedHandler, ((MF_Buscar_ProductoCompletedEventHandler)(System.Delegate.Remove(MF_Buscar_ProductoCompleted0, value))), MF_Buscar_ProductoCompleted0);
-                } while ((object)MF_Buscar_ProductoCompleted != (object)MF_Buscar_ProductoCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.MF_Buscar_ProductoCompletedHandler, ((MF_Buscar_ProductoCompletedEventHandler)(System.Delegate.Remove(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
         }
         
@@ -468,23 +468,23 @@ namespace ws_inventariopv.ws_pventa1 {
         public event MF_Factura_Cliente_ProductoCompletedEventHandler MF_Factura_Cliente_ProductoCompleted {
             // Same lock-free add.
             add {
-                MF_Factura_Cliente_ProductoCompletedEventHandler MF_Factura_Cliente_ProductoCompleted = this.MF_Factura_Cliente_ProductoCompletedHandler;
-                MF_Factura_Cliente_ProductoCompletedEventHandler MF_Factura_Cliente_ProductoCompleted0;
+                MF_Factura_Cliente_ProductoCompletedEventHandler current = this.MF_Factura_Cliente_ProductoCompletedHandler;
+                MF_Factura_Cliente_ProductoCompletedEventHandler snapshot;
                 do {
-                    MF_Factura_Cliente_ProductoCompleted0 = MF_Factura_Cliente_ProductoCompleted;
+                    snapshot = current;
                     // The exchange retries on contention.
-                    MF_Factura_Cliente_ProductoCompleted = System.Threading.Interlocked.CompareExchange(ref this.MF_Factura_Cliente_ProductoCompletedHandler, ((MF_Factura_Cliente_ProductoCompletedEventHandler)(System.Delegate.Combine(MF_Factura_Cliente_ProductoCompleted0, value))), MF_Factura_Cliente_ProductoCompleted0);
-                } while ((object)MF_Factura_Cliente_ProductoCompleted != (object)MF_Factura_Cliente_ProductoCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.MF_Factura_Cliente_ProductoCompletedHandler, ((MF_Factura_Cliente_ProductoCompletedEventHandler)(System.Delegate.Combine(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
             // Same lock-free remove.
             remove {
-                MF_Factura_Cliente_ProductoCompletedEventHandler MF_Factura_Cliente_ProductoCompleted = this.MF_Factura_Cliente_ProductoCompletedHandler;
-                MF_Factura_Cliente_ProductoCompletedEventHandler MF_Factura_Cliente_ProductoCompleted0;
+                MF_Factura_Cliente_ProductoCompletedEventHandler current = this.MF_Factura_Cliente_ProductoCompletedHandler;
+                MF_Factura_Cliente_ProductoCompletedEventHandler snapshot;
                 do {
-                    MF_Factura_Cliente_ProductoCompleted0 = MF_Factura_Cliente_ProductoCompleted;
+                    snapshot = current;
                     // Removing the last handler leaves null.
-                    MF_Factura_Cliente_ProductoCompleted = System.Threading.Interlocked.CompareExchange(ref this.MF_Factura_Cliente_ProductoCompletedHandler, ((MF_Factura_Cliente_ProductoCompletedEventHandler)(System.Delegate.Remove(MF_Factura_Cliente_ProductoCompleted0, value))), MF_Factura_Cliente_ProductoCompleted0);
-                } while ((object)MF_Factura_Cliente_ProductoCompleted != (object)MF_Factura_Cliente_ProductoCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.MF_Factura_Cliente_ProductoCompletedHandler, ((MF_Factura_Cliente_ProductoCompletedEventHandler)(System.Delegate.Remove(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
         }
         
@@ -492,23 +492,23 @@ namespace ws_inventariopv.ws_pventa1 {
         public event MF_Saca_Promociones_CodigoCompletedEventHandler MF_Saca_Promociones_CodigoCompleted {
             // Same lock-free add.
             add {
-                MF_Saca_Promociones_CodigoCompletedEventHandler MF_Saca_Promociones_CodigoCompleted = this.MF_Saca_Promociones_CodigoCompletedHandler;
-                MF_Saca_Promociones_CodigoCompletedEventHandler MF_Saca_Promociones_CodigoCompleted0;
+                MF_Saca_Promociones_CodigoCompletedEventHandler current = this.MF_Saca_Promociones_CodigoCompletedHandler;
+                MF_Saca_Promociones_CodigoCompletedEventHandler snapshot;
                 do {
-                    MF_Saca_Promociones_CodigoCompleted0 = MF_Saca_Promociones_CodigoCompleted;
+                    snapshot = current;
                     // The exchange retries on contention.
-                    MF_Saca_Promociones_CodigoCompleted = System.Threading.Interlocked.CompareExchange(ref this.MF_Saca_Promociones_CodigoCompletedHandler, ((MF_Saca_Promociones_CodigoCompletedEventHandler)(System.Delegate.Combine(MF_Saca_Promociones_CodigoCompleted0, value))), MF_Saca_Promociones_CodigoCompleted0);
-                } while ((object)MF_Saca_Promociones_CodigoCompleted != (object)MF_Saca_Promociones_CodigoCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.MF_Saca_Promociones_CodigoCompletedHandler, ((MF_Saca_Promociones_CodigoCompletedEventHandler)(System.Delegate.Combine(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
             // Same lock-free remove.
             remove {
-                MF_Saca_Promociones_CodigoCompletedEventHandler MF_Saca_Promociones_CodigoCompleted = this.MF_Saca_Promociones_CodigoCompletedHandler;
-                MF_Saca_Promociones_CodigoCompletedEventHandler MF_Saca_Promociones_CodigoCompleted0;
+                MF_Saca_Promociones_CodigoCompletedEventHandler current = this.MF_Saca_Promociones_CodigoCompletedHandler;
+                MF_Saca_Promociones_CodigoCompletedEventHandler snapshot;
                 do {
-                    MF_Saca_Promociones_CodigoCompleted0 = MF_Saca_Promociones_CodigoCompleted;
+                    snapshot = current;
                     // One occurrence is removed per call.
-                    MF_Saca_Promociones_CodigoCompleted = System.Threading.Interlocked.CompareExchange(ref this.MF_Saca_Promociones_CodigoCompletedHandler, ((MF_Saca_Promociones_CodigoCompletedEventHandler)(System.Delegate.Remove(MF_Saca_Promociones_CodigoCompleted0, value))), MF_Saca_Promociones_CodigoCompleted0);
-                } while ((object)MF_Saca_Promociones_CodigoCompleted != (object)MF_Saca_Promociones_CodigoCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.MF_Saca_Promociones_CodigoCompletedHandler, ((MF_Saca_Promociones_CodigoCompletedEventHandler)(System.Delegate.Remove(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
         }
         
@@ -516,23 +516,23 @@ namespace ws_inventariopv.ws_pventa1 {
         public event MF_ValidarIPCompletedEventHandler MF_ValidarIPCompleted {
             // Same lock-free add.
             add {
-                MF_ValidarIPCompletedEventHandler MF_ValidarIPCompleted = this.MF_ValidarIPCompletedHandler;
-                MF_ValidarIPCompletedEventHandler MF_ValidarIPCompleted0;
+                MF_ValidarIPCompletedEventHandler current = this.MF_ValidarIPCompletedHandler;
+                MF_ValidarIPCompletedEventHandler snapshot;
                 do {
-                    MF_ValidarIPCompleted0 = MF_ValidarIPCompleted;
+                    snapshot = current;
                     // The exchange retries on contention.
-                    MF_ValidarIPCompleted = System.Threading.Interlocked.CompareExchange(ref this.MF_ValidarIPCompletedHandler, ((MF_ValidarIPCompletedEventHandler)(System.Delegate.Combine(MF_ValidarIPCompleted0, value))), MF_ValidarIPCompleted0);
-                } while ((object)MF_ValidarIPCompleted != (object)MF_ValidarIPCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.MF_ValidarIPCompletedHandler, ((MF_ValidarIPCompletedEventHandler)(System.Delegate.Combine(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
             // Same lock-free remove.
             remove {
-                MF_ValidarIPCompletedEventHandler MF_ValidarIPCompleted = this.MF_ValidarIPCompletedHandler;
-                MF_ValidarIPCompletedEventHandler MF_ValidarIPCompleted0;
+                MF_ValidarIPCompletedEventHandler current = this.MF_ValidarIPCompletedHandler;
+                MF_ValidarIPCompletedEventHandler snapshot;
                 do {
-                    MF_ValidarIPCompleted0 = MF_ValidarIPCompleted;
+                    snapshot = current;
                     // An absent handler leaves the list unchanged.
-                    MF_ValidarIPCompleted = System.Threading.Interlocked.CompareExchange(ref this.MF_ValidarIPCompletedHandler, ((MF_ValidarIPCompletedEventHandler)(System.Delegate.Remove(MF_ValidarIPCompleted0, value))), MF_ValidarIPCompleted0);
-                } while ((object)MF_ValidarIPCompleted != (object)MF_ValidarIPCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.MF_ValidarIPCompletedHandler, ((MF_ValidarIPCompletedEventHandler)(System.Delegate.Remove(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
         }
         
@@ -540,23 +540,23 @@ namespace ws_inventariopv.ws_pventa1 {
         public event MF_Modificar_FacturasCompletedEventHandler MF_Modificar_FacturasCompleted {
             // Same lock-free add.
             add {
-                MF_Modificar_FacturasCompletedEventHandler MF_Modificar_FacturasCompleted = this.MF_Modificar_FacturasCompletedHandler;
-                MF_Modificar_FacturasCompletedEventHandler MF_Modificar_FacturasCompleted0;
+                MF_Modificar_FacturasCompletedEventHandler current = this.MF_Modificar_FacturasCompletedHandler;
+                MF_Modificar_FacturasCompletedEventHandler snapshot;
                 do {
-                    MF_Modificar_FacturasCompleted0 = MF_Modificar_FacturasCompleted;
+                    snapshot = current;
                     // The exchange retries on contention.
-                    MF_Modificar_FacturasCompleted = System.Threading.Interlocked.CompareExchange(ref this.MF_Modificar_FacturasCompletedHandler, ((MF_Modificar_FacturasCompletedEventHandler)(System.Delegate.Combine(MF_Modificar_FacturasCompleted0, value))), MF_Modificar_FacturasCompleted0);
-                } while ((object)MF_Modificar_FacturasCompleted != (object)MF_Modificar_FacturasCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.MF_Modificar_FacturasCompletedHandler, ((MF_Modificar_FacturasCompletedEventHandler)(System.Delegate.Combine(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
             // Same lock-free remove.
             remove {
-                MF_Modificar_FacturasCompletedEventHandler MF_Modificar_FacturasCompleted = this.MF_Modificar_FacturasCompletedHandler;
-                MF_Modificar_FacturasCompletedEventHandler MF_Modificar_FacturasCompleted0;
+                MF_Modificar_FacturasCompletedEventHandler current = this.MF_Modificar_FacturasCompletedHandler;
+                MF_Modificar_FacturasCompletedEventHandler snapshot;
                 do {
-                    MF_Modificar_FacturasCompleted0 = MF_Modificar_FacturasCompleted;
+                    snapshot = current;
                     // One occurrence is removed per call. Removing the last handler leaves null.
-                    MF_Modificar_FacturasCompleted = System.Threading.Interlocked.CompareExchange(ref this.MF_Modificar_FacturasCompletedHandler, ((MF_Modificar_FacturasCompletedEventHandler)(System.Delegate.Remove(MF_Modificar_FacturasCompleted0, value))), MF_Modificar_FacturasCompleted0);
-                } while ((object)MF_Modificar_FacturasCompleted != (object)MF_Modificar_FacturasCompleted0);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.MF_Modificar_FacturasCompletedHandler, ((MF_Modificar_FacturasCompletedEventHandler)(System.Delegate.Remove(snapshot, value))), snapshot);
+                } while ((object)current != (object)snapshot);
             }
         }
     }
